@@ -1,0 +1,97 @@
+using System.ComponentModel;
+using DevLib.MeterProxyLib;
+using DevLib;
+using DevLib.Common;
+using DevLib.Common.BerEncoding;
+using METERTABLE_Lib;
+
+namespace GeneratedLib.Valbeza.Meter 
+{
+    /// <summary>
+    /// MeterTab254_Type001: Summary in the generated XML description file.
+    /// Documentation for this Type is generated in the row description file XML Type node
+    /// .
+    /// </summary>
+    public class MeterTab254_Type001 : MeterRow 
+    {
+
+        /// <summary>
+        /// MeterTab254_Type001 constructor for the template row description file.
+        /// </summary>
+        public MeterTab254_Type001(): base(0)
+        {
+            // The row is one byte long. The single 8-bit subfield added below covers it exactly.
+            byteLen_ = 1;
+            name_ = "";
+            description_ = "";
+            // The buffer length must be set before any GetValue or SetValue call, so the accessors
+            // work within one byte.
+            rawData_.ByteLen = byteLen_;
+            isOptional_ = false;
+            accessMode_ = enAccessMode.ReadExecute;
+            // Any change to the raw buffer, such as a meter read, raises a change for Value, so
+            // bound views refresh.
+            rawData_.PropertyChanged += rawData__PropertyChanged;
+            AddSubfieldsInfo();
+        }
+
+
+        /// <summary>
+        /// MeterTab254_Type001 constructor for the row description file.
+        /// </summary>
+        /// <param name= "rowIndex">row index</param>
+        /// <param name= "instanceName">instanceName</param>
+        /// <remarks>We don't pass arguments with name unit and fields position bitPos byteLen_ name description_ , because they are already specified and imutable in the XML row description file.</remarks>
+        public MeterTab254_Type001(int rowIndex, string instanceName): base(rowIndex) 
+        {
+            byteLen_ = 1;
+            name_ = instanceName;
+            description_ = "";
+            rawData_.ByteLen = byteLen_;
+            isOptional_ = false;
+            accessMode_ = enAccessMode.ReadExecute;
+            rawData_.PropertyChanged += rawData__PropertyChanged;
+            AddSubfieldsInfo();
+        }
+
+
+        /// <summary>
+        /// The subfield metadata must match the bit range used by the Value accessors, which is
+        /// offset 0 and length 8.
+        /// </summary>
+        public void AddSubfieldsInfo()
+        {
+            subfields_.Add(new MeterSubfield
+            {
+                Name = "Value",
+                Description = "",
+                BitOffset = 0,
+                BitLen = 8,
+                ValueDataType = enValueDataType.ValueDataType_HexString,
+            });
+        }
+ 
+        /// <summary>Data item: Value
+        /// Description:
+        /// </summary>
+        public byte Value
+        {
+            get
+            {
+                return (byte)rawData_.GetValue(0, 8);
+            }
+            set
+            {
+                // The setter writes bits 0 to 7 and then raises a change for Value directly.
+                rawData_.SetValue(0, 8, (int)value);
+                NotifyPropertyChange("Value");
+            }
+        }
+
+
+        void rawData__PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            NotifyPropertyChange("Value");
+        }
+    }
+}
