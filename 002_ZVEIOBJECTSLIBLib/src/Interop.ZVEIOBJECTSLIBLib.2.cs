@@ -15,6 +15,19 @@ namespace ZVEIOBJECTSLIBLib {
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface ISerialPortMonitor {
+        [DispId(1)]
+        string PortName { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(2)]
+        string PortDescription { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(3)]
+        string SerialNumber { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(4)]
+        enErrCode LastError { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(4)] get; }
+        /// <summary>
+        /// The Win32 error code as the type library's signed long; callers cast it to UInt32.
+        /// </summary>
+        [DispId(5)]
+        int LastWin32Error { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(5)] get; }
         /// <summary>
         /// DispIds 7 and 8 must match the type library. A mismatch makes late-bound calls reach the
         /// wrong member.
@@ -37,6 +50,15 @@ namespace ZVEIOBJECTSLIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         void RebuildDeviceList();
+        /// <summary>
+        /// Getter of the type library's indexed property device(name): the device on the channel
+        /// of that name. C# cannot declare a named indexed property, so it is declared by its
+        /// accessor name; ZveiDeviceManagerExtensions gives the indexed form device[name].
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ZveiGenericDevice get_device([In, MarshalAs(UnmanagedType.BStr)] string name);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         bool Autodetect([In] bool @async);
@@ -55,6 +77,11 @@ namespace ZVEIOBJECTSLIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         void StopAllMonitors();
+        /// <summary>
+        /// Number of port monitors; GetPortMonitor takes indexes 0 to SerialPortCount - 1.
+        /// </summary>
+        [DispId(3)]
+        int SerialPortCount { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -68,6 +95,23 @@ namespace ZVEIOBJECTSLIBLib {
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IZveiGenericDevice {
+        /// <summary>
+        /// When false, a failed serial number check does not refuse the call: it is reported as
+        /// enErrCode_InvalidSerialNumber, which callers may then count as success.
+        /// </summary>
+        [DispId(1)]
+        bool SerialNumberValidation { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [param: In] set; }
+        [DispId(2)]
+        enAuthenticationMode AuthenticationMode { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [param: In] set; }
+        [DispId(3)]
+        enDeviceType DeviceType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] [param: In] set; }
+        /// <summary>
+        /// The meter reached over this device's channel; it also implements IDh960 and INL.
+        /// </summary>
+        [DispId(4)]
+        ZveiMeter Meter { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(5)]
+        string SerialNumberStr { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(5)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         void SetLogManager([In, MarshalAs(UnmanagedType.IDispatch)] object logManager);
@@ -287,6 +331,11 @@ namespace ZVEIOBJECTSLIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         void NL_OpenSession([In, Optional, DefaultParameterValue(0)] int startSpeed, [In, Optional, DefaultParameterValue(1)] int sessionSpeed, [In, Optional, DefaultParameterValue(2000)] int timeout);
+        /// <summary>
+        /// True while an NL session opened by NL_OpenSession is open.
+        /// </summary>
+        [DispId(4)]
+        bool NL_SessionIsOpen { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(4)] get; }
     }
 
     /// <summary>
@@ -331,8 +380,20 @@ namespace ZVEIOBJECTSLIBLib {
         [DispId(1)]
         public virtual extern void RebuildDeviceList();
         [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ZveiGenericDevice get_device([In, MarshalAs(UnmanagedType.BStr)] string name);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern bool Autodetect([In] bool @async);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IZveiDeviceManagerEvents_OnDeviceAddedEventHandler OnDeviceAdded;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IZveiDeviceManagerEvents_OnDeviceRemovedEventHandler OnDeviceRemoved;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IZveiDeviceManagerEvents_OnAutodetectCompleteEventHandler OnAutodetectComplete;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IZveiDeviceManagerEvents_OnAutodetectFailedEventHandler OnAutodetectFailed;
     }
 
     /// <summary>
@@ -345,6 +406,16 @@ namespace ZVEIOBJECTSLIBLib {
     [Guid("0AFA79D2-7129-4AC1-91E8-0523C69C333E")]
     [ComSourceInterfaces("ZVEIOBJECTSLIBLib._ISerialPortMonitorEvents\0\0")]
     public class SerialPortMonitorClass : ISerialPortMonitor, SerialPortMonitor, _ISerialPortMonitorEvents_Event {
+        [DispId(1)]
+        public virtual extern string PortName { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(2)]
+        public virtual extern string PortDescription { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(3)]
+        public virtual extern string SerialNumber { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(4)]
+        public virtual extern enErrCode LastError { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(4)] get; }
+        [DispId(5)]
+        public virtual extern int LastWin32Error { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(5)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern void Start();
@@ -368,6 +439,8 @@ namespace ZVEIOBJECTSLIBLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern void StopAllMonitors();
+        [DispId(3)]
+        public virtual extern int SerialPortCount { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] get; }
         /// <summary>
         /// The monitor is passed back as a COM interface pointer. Its lifetime is governed by COM
         /// reference counting, not by this seeker.
@@ -387,6 +460,16 @@ namespace ZVEIOBJECTSLIBLib {
     [Guid("5DF7C01A-21D4-407C-86A8-80233CC24A74")]
     [ComSourceInterfaces("ZVEIOBJECTSLIBLib._IZveiGenericDeviceEvents\0\0")]
     public class ZveiGenericDeviceClass : IZveiGenericDevice, ZveiGenericDevice, _IZveiGenericDeviceEvents_Event {
+        [DispId(1)]
+        public virtual extern bool SerialNumberValidation { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [param: In] set; }
+        [DispId(2)]
+        public virtual extern enAuthenticationMode AuthenticationMode { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [param: In] set; }
+        [DispId(3)]
+        public virtual extern enDeviceType DeviceType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] [param: In] set; }
+        [DispId(4)]
+        public virtual extern ZveiMeter Meter { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(5)]
+        public virtual extern string SerialNumberStr { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(5)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         public virtual extern void SetLogManager([In, MarshalAs(UnmanagedType.IDispatch)] object logManager);

@@ -61,6 +61,7 @@ namespace ZVEIOBJECTSLIBLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void NL_OpenSession([In] int startSpeed = 0, [In] int sessionSpeed = 1, [In] int timeout = 0x7d0);
+        public virtual extern bool NL_SessionIsOpen { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern enErrCode QueryAca([In] bool autoConnect, [In] bool disconnectWhenDone, [MarshalAs(UnmanagedType.BStr), Out] out string aca);
     }
@@ -73,11 +74,11 @@ namespace ZVEIOBJECTSLIBLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
         void OnNewMessage([In] byte replyType, [In] byte replyCode, [In] int replyTransactionId, [In] byte replyTransactionStep, [In, MarshalAs(UnmanagedType.BStr)] string replyData);
         /// <summary>
-        /// Out parameter on an event: the handler, not the source, must assign rawMessage, as the
-        /// matching delegate requires.
+        /// In/out VARIANT on an event: the sink passes rawMessage by ref to the handler, whose
+        /// delegate takes it as out and so must assign it.
         /// </summary>
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void OnBadMessage([MarshalAs(UnmanagedType.Struct), Out] out object rawMessage);
+        void OnBadMessage([MarshalAs(UnmanagedType.Struct), In, Out] ref object rawMessage);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
         void OnError([In] enErrCode errCode);
     }
@@ -132,7 +133,20 @@ namespace ZVEIOBJECTSLIBLib
         enAuthenticationMode_Autodetect = 0,
         enAuthenticationMode_Ampy = 1,
         enAuthenticationMode_Kaifa = 2,
-        enAuthenticationMode_Valbeza = 3
+        enAuthenticationMode_Valbeza = 3,
+
+        // Spellings the callers use for these modes: 004 the bare names, 005 the am names, 001
+        // enDH480MidnightPush for the session of its DH960, a Valbeza meter. amManual (005, keys
+        // chosen by hand) matches no mode above and has a value of its own.
+        Autodetect = enAuthenticationMode_Autodetect,
+        Ampy = enAuthenticationMode_Ampy,
+        Kaifa = enAuthenticationMode_Kaifa,
+        Valbeza = enAuthenticationMode_Valbeza,
+        amAutoDetect = enAuthenticationMode_Autodetect,
+        amApmy = enAuthenticationMode_Ampy,
+        amKaifa = enAuthenticationMode_Kaifa,
+        enDH480MidnightPush = enAuthenticationMode_Valbeza,
+        amManual = 4
     }
 
     public enum enCeInternalDevice
@@ -149,7 +163,14 @@ namespace ZVEIOBJECTSLIBLib
         enCeInternalDevice_SetReq = 9,
         enCeInternalDevice_CommandReq = 10,
         enCeInternalDevice_WriteReq = 11,
-        enCeInternalDevice_ReadReq = 12
+        enCeInternalDevice_ReadReq = 12,
+
+        // Spellings 001 uses, named after the Device codes of its command database (03, 11, 12).
+        // The CE's private EEPROM is the Eeprom device above; the optical and public CE areas
+        // match no device above and have values of their own.
+        enEEPROMCEPrivate_0x03 = enCeInternalDevice_Eeprom,
+        enCEOptical = 13,
+        enCEPublic_0x12 = 14
     }
 
     /// <summary>
@@ -161,7 +182,12 @@ namespace ZVEIOBJECTSLIBLib
         enConnectionSpeed_9600 = 1,
         enConnectionSpeed_19200 = 2,
         enConnectionSpeed_38400 = 3,
-        enConnectionSpeed_57600 = 4
+        enConnectionSpeed_57600 = 4,
+
+        // Spellings 005 uses. 30 and 2400 baud match no speed above and have values of their own.
+        cs300Baud = enConnectionSpeed_300,
+        cs30Baud = 5,
+        cs2400Baud = 6
     }
 
     public enum enDayLightMode
@@ -182,7 +208,10 @@ namespace ZVEIOBJECTSLIBLib
         enDeviceType_LvcExtensionBoard = 6,
         enDeviceType_GrannyBoard = 7,
         enDeviceType_Elvis = 8,
-        enDeviceType_ValbezaMeter = 9
+        enDeviceType_ValbezaMeter = 9,
+
+        // Spelling 001 uses: the DH960 is the Valbeza meter.
+        enDH960 = enDeviceType_ValbezaMeter
     }
 
     /// <summary>
@@ -209,7 +238,11 @@ namespace ZVEIOBJECTSLIBLib
         enErrCode_AuthenticationFailed = 15,
         enErrCode_BusyIoPending = 16,
         enErrCode_LmonSynchFailed = 17,
-        enErrCode_LmonSynchronized = 18
+        enErrCode_LmonSynchronized = 18,
+
+        // Spellings 001 uses: errCodeSerNumCheckErr is the failed serial number check.
+        errCodeOk = enErrCode_Ok,
+        errCodeSerNumCheckErr = enErrCode_InvalidSerialNumber
     }
 
     public enum enProbeType
