@@ -60,12 +60,10 @@ namespace GeneratedLib.Valbeza.Meter
 			get { return (Byte)rawData_.GetValue(64, 8); }
 			set { rawData_.SetValue(64, 8, Convert.ToInt32(value)); NotifyPropertyChange("DST_F"); }
 		}
-		public Boolean ReprogDate
+		public DateTime ReprogDate
 		{
-			// Any nonzero value in the 32 bits reads as true; setting writes 1 or 0 into the full
-			// 32-bit field.
-			get { return Convert.ToBoolean(rawData_.GetValue(72, 32)); }
-			set { rawData_.SetValue(72, 32, Convert.ToInt32(value)); NotifyPropertyChange("ReprogDate"); }
+			get { return ((long)rawData_.GetValue(72, 32)).PosixToDateTime(); }
+			set { rawData_.SetValue(72, 32, value.ToPosixDate()); NotifyPropertyChange("ReprogDate"); }
 		}
 		public RawVector<Int16> SWDigest { get { return sWDigest_; } }
 

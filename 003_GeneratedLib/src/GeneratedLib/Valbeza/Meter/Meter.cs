@@ -66,9 +66,9 @@ namespace GeneratedLib.Valbeza.Meter
 			set {rawData_.SetValue(16, 16, Convert.ToInt32(value)); this.NotifyPropertyChange("Index");}
 		}
 
-		public Byte LastTime
+		public long LastTime
 		{
-			get{return (Byte)rawData_.GetValue(32, 32);}
+			get{return (long)rawData_.GetValue(32, 32);}
 			set {rawData_.SetValue(32, 32, Convert.ToInt32(value)); this.NotifyPropertyChange("LastTime");}
 		}
 

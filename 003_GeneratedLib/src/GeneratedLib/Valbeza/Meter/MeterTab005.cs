@@ -1,5 +1,4 @@
 using DevLib.MeterProxyLib;
-using DevLib.MeterProxyLib.Linq;
 
 namespace GeneratedLib.Valbeza.Meter
     {

@@ -6,11 +6,8 @@ using METERTABLE_Lib;
 using LOGGERATLLib;
 
 // DLMSLIB
-using static DevLib.ProtocolProxyLib.enProtocolLayerAddr;
 
 // CUSTOM
-using static DevLib.Utility.Utility;
-using DevLib.Constants;
 using DevLib.MeterProxyLib;
 
 

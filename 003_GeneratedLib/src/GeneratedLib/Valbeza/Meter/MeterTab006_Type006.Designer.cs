@@ -5,6 +5,7 @@ namespace GeneratedLib.Valbeza.Meter
     
     using DevLib.MeterProxyLib;
     using METERTABLE_Lib;
+    using enAccessMode = DevLib.MeterProxyLib.enAccessMode;
     /// <summary>
     /// Terminals settings
     /// <para>

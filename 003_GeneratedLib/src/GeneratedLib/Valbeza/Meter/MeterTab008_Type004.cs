@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DevLib.MeterProxyLib;
 using METERTABLE_Lib;
-using DevLib.Localizator;
 
 namespace GeneratedLib.Valbeza.Meter
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using DevLib.MeterProxyLib;
 using METERTABLE_Lib;
-using DevLib.Localizator;
 
 namespace GeneratedLib.Valbeza.Meter
 {

@@ -1,6 +1,5 @@
 using DevLib.MeterProxyLib;
 using METERTABLE_Lib;
-using DevLib.Services;
 
 namespace GeneratedLib.Valbeza.Meter
 {

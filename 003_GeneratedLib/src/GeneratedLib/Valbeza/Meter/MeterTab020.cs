@@ -16,7 +16,7 @@ namespace GeneratedLib.Valbeza.Meter
 	/// unique across this table, so a new row must pick an unused one.
 	/// </summary>
 	protected MeterTab020_Type001 date_VT_ = new MeterTab020_Type001(6, "Date_VT");
-	protected MeterTab020_Type002 date_VT_POSIX_ = new MeterTab020_Type002(8, "Date_VT_POSIX");
+	protected MeterTab020_Type002 date_VT_POSIX_ = new MeterTab020_Type002(11, "Date_VT_POSIX");
 	/// <summary>
 	/// Several types share small numbers, such as 1 to 10 here and further down. The names, not the
 	/// type, decide where a field is declared.

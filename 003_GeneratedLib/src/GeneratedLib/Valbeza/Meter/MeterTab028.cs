@@ -3,6 +3,7 @@ namespace GeneratedLib.Valbeza.Meter
 	using System;
 	using DevLib.MeterProxyLib;
 	using METERTABLE_Lib;
+	using enAccessMode = DevLib.MeterProxyLib.enAccessMode;
 	using DevLib.Common;
 
 	/// <summary>

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using DevLib.MeterProxyLib;
 using DevLib;
 using DevLib.Common;
-using DevLib.Common.BerEncoding;
 using METERTABLE_Lib;
 
 namespace GeneratedLib.Valbeza.Meter 

@@ -7,6 +7,7 @@ namespace GeneratedLib.Valbeza.Meter
     
     using DevLib.MeterProxyLib;
     using METERTABLE_Lib;
+    using enAccessMode = DevLib.MeterProxyLib.enAccessMode;
     /// <summary>
     /// Block_status (additional billing block), flag
     /// <para>

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using METERTABLE_Lib;
-using DevLib.ProtocolLib.Base;
-using DevLib.Generic;
 using DevLib.MeterProxyLib;
 
 namespace GeneratedLib.Valbeza.Meter

@@ -1,7 +1,5 @@
 using DevLib.Common;
 using DevLib.MeterProxyLib;
-using DevLib.ProxyLib;
-using DevLib.SecureDataLib;
 using METERTABLE_Lib;
 
 /// <summary>

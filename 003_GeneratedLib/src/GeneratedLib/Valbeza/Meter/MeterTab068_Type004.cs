@@ -2,7 +2,6 @@ using System.ComponentModel;
 using DevLib.MeterProxyLib;
 using DevLib;
 using DevLib.Common;
-using DevLib.Common.BerEncoding;
 using METERTABLE_Lib;
 
 namespace GeneratedLib.Valbeza.Meter 
@@ -71,15 +70,15 @@ namespace GeneratedLib.Valbeza.Meter
         /// <summary>Data item: Value
         /// Description:
         /// </summary>
-        public byte Value
+        public string Value
         {
             get
             {
-                return (byte)rawData_.GetValue(0, 136);
+                return rawData_.GetStringValue(0, 136);
             }
             set
             {
-                rawData_.SetValue(0, 136, (int)value);
+                rawData_.SetValue(0, 136, value);
                 NotifyPropertyChange("Value");
             }
         }

@@ -4,8 +4,6 @@
 using System;
 using DevLib.Common;
 using DevLib.MeterProxyLib;
-using DevLib.ProxyLib;
-using DevLib.SecureDataLib;
 using METERTABLE_Lib;
 
 namespace GeneratedLib.Valbeza.Meter

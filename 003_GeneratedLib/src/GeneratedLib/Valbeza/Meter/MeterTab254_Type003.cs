@@ -1,17 +1,13 @@
 using System;
 using System.ComponentModel;
-using static DevLib.ProtocolProxyLib.enProtocolLayerAddr;
 
 // METERLIB
 using METERTABLE_Lib;
 using LOGGERATLLib;
 
 // DLMSLIB
-using static DevLib.ProtocolProxyLib.enProtocolLayerAddr;
 
 // CUSTOM
-using static DevLib.Utility.Utility;
-using DevLib.Constants;
 using DevLib.MeterProxyLib;
 
 

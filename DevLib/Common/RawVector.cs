@@ -1,0 +1,58 @@
+using System;
+
+namespace DevLib.Common
+{
+    /// <summary>
+    /// A vector of equal-width elements laid over a span of a RawData buffer. It shares the
+    /// buffer (no copy): element i is the elementBitLen-bit field at startBit + i *
+    /// elementBitLen, so writing an element changes the row's bytes and reading one sees them.
+    /// </summary>
+    public class RawVector<T>
+    {
+        private RawData rawData_;
+        private int startBit_;
+        private int bitLen_;
+        private int elementBitLen_;
+
+        /// <summary>
+        /// Lays the vector over bitLen bits of rawData from startBit, elementBitLen bits an
+        /// element.
+        /// </summary>
+        public RawVector(ref RawData rawData, int startBit, int bitLen, int elementBitLen)
+        {
+            rawData_ = rawData;
+            startBit_ = startBit;
+            bitLen_ = bitLen;
+            elementBitLen_ = elementBitLen;
+        }
+
+        /// <summary>
+        /// Element i; a signed T reads its field sign-extended.
+        /// </summary>
+        public T this[int index]
+        {
+            get
+            {
+                if (index < 0 || index >= bitLen_ / elementBitLen_)
+                {
+                    throw new ArgumentOutOfRangeException("index");
+                }
+                long value = rawData_.GetUInt32Value(startBit_ + index * elementBitLen_, elementBitLen_);
+                bool signed = typeof(T) == typeof(short) || typeof(T) == typeof(sbyte);
+                if (signed && (value & (1L << (elementBitLen_ - 1))) != 0)
+                {
+                    value -= 1L << elementBitLen_;
+                }
+                return (T)Convert.ChangeType(value, typeof(T));
+            }
+            set
+            {
+                if (index < 0 || index >= bitLen_ / elementBitLen_)
+                {
+                    throw new ArgumentOutOfRangeException("index");
+                }
+                rawData_.SetValue(startBit_ + index * elementBitLen_, elementBitLen_, Convert.ToInt64(value));
+            }
+        }
+    }
+}
