@@ -245,7 +245,7 @@ namespace RenriVex
                 System.Text.StringBuilder hex = new System.Text.StringBuilder();
                 
                 foreach (char _eachChar in charValues)
-                    hex.Append(String.Format("{0:x}", (System.Int16)_eachChar));
+                    hex.Append(String.Format("{0:x2}", (System.Int16)_eachChar));
 
                 hexStr = hex.ToString();
                

@@ -47,11 +47,11 @@ namespace RenriVex
                     {
                         if (o.IsActivate)
                         {
-                            // Each line is split on commas and only the first field is kept as the
-                            // meter ID, so "12345,x,y" queues "12345"; an empty line yields an
-                            // empty ID rather than being skipped.
+                            // Each line is split on commas or spaces, as ParseCommands does, and
+                            // only the first field is kept as the meter ID, so "12345,x,y" queues
+                            // "12345"; an empty line yields an empty ID rather than being skipped.
                             var data = from line in File.ReadAllLines(o.CmdFile)
-                                       let e = line.Split(',')
+                                       let e = line.Split(',', ' ')
                                        select new { meterId = e[0] };
                             foreach (var i in data)
                             {
@@ -113,7 +113,7 @@ namespace RenriVex
                             // Reads _cmdFile, whereas the constructor reads CmdFile for the same
                             // purpose.
                             var data = from line in File.ReadAllLines(o._cmdFile)
-                                       let e = line.Split(',')
+                                       let e = line.Split(',', ' ')
                                        select new { meterId = e[0] };
                             foreach (var i in data)
                             {

@@ -492,6 +492,7 @@ namespace RenriVex
                     if (cmdindex == -1)
                     {
                         cmd = line;
+                        cmdValue = null;
                     }
                     else
                     {

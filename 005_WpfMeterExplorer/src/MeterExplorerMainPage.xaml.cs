@@ -16,8 +16,6 @@ using DevLib.MeterProxyLib;
 using Wpf_MeterExplorer.Models;
 using DevLib.VersionDatabase;
 using Wpf_MeterExplorer.DeviceInfo.ModelView;
-using Wpf_AlveVan.Common.FormattedTextBlock;
-using Wpf_MeterExplorer.Scenario;
 using Wpf_AlveVan.NavigatorToolBar.ModelView;
 
 namespace Wpf_MeterExplorer
@@ -142,9 +140,9 @@ namespace Wpf_MeterExplorer
         {
             UIElement tablePanel = null;
             bool success = false;
-            // Only the navigation list is cleared here. tablePanels_ keeps its entries, and
-            // SortedList.Add throws on a name that is already present.
+            // Both lists are rebuilt, so a second proxy gets panels of its own.
             NavigationHistoryItemList.Clear();
+            tablePanels_.Clear();
             // Sorts the proxy's own list in place, not a copy.
             customViewMeterProxy_.TableNames.Sort();
             foreach (string s in customViewMeterProxy_.TableNames)
@@ -630,7 +628,7 @@ namespace Wpf_MeterExplorer
             // The selected item's FriendlyName must be a key in both tablePanels_ and
             // TablesByName, or the lookup throws KeyNotFoundException.
             if (tablePanels_[SelectedTablePanel.FriendlyName] is ITablePanel3)
-                ((tablePanels_[SelectedTablePanel.FriendlyName] as ITablePanel3).SaveToScenario(fileName));
+                (tablePanels_[SelectedTablePanel.FriendlyName] as ITablePanel3).SaveToScenario(fileName);
             else
                 CustomViewMeterProxy.MemoryModel.TablesByName[SelectedTablePanel.FriendlyName].SaveToScenario(fileName);
         }
@@ -654,7 +652,7 @@ namespace Wpf_MeterExplorer
             set { SetValue(NavigationHistoryItemListProperty, value); }
         }
         public static readonly DependencyProperty NavigationHistoryItemListProperty =
-            DependencyProperty.Register("NavigationTablePanelList", typeof(ObservableCollection<HistoryItem>), typeof(MeterExplorerMainPage),
+            DependencyProperty.Register("NavigationHistoryItemList", typeof(ObservableCollection<HistoryItem>), typeof(MeterExplorerMainPage),
             new UIPropertyMetadata(new ObservableCollection<HistoryItem>()));
 
         public HistoryItem SelectedTablePanel

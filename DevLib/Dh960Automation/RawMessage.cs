@@ -12,7 +12,7 @@ namespace DevLib.Dh960Automation
     /// </summary>
     public class RawMessage : INotifyPropertyChanged
     {
-        protected string result_ = "";
+        protected Dh960Report.enReportResult result_ = Dh960Report.enReportResult.None;
         protected string reply_ = "";
 
         public RawMessage(string text, string requestId, RawData data, GenericMeterProxy.enSecurityLevel securityLevel)
@@ -49,9 +49,9 @@ namespace DevLib.Dh960Automation
         }
 
         /// <summary>
-        /// The result of the last send; empty until the message has been answered.
+        /// The result of the last send; None until the message has been answered.
         /// </summary>
-        public string Result
+        public Dh960Report.enReportResult Result
         {
             get { return result_; }
         }
@@ -69,15 +69,15 @@ namespace DevLib.Dh960Automation
         /// </summary>
         public void SetResult(Dh960ReportItem item)
         {
-            SetResult(item.Result.ToString(), item.RawData.HexString);
+            SetResult(item.Result, item.RawData.HexString);
         }
 
         public void ClearResult()
         {
-            SetResult("", "");
+            SetResult(Dh960Report.enReportResult.None, "");
         }
 
-        protected void SetResult(string result, string reply)
+        protected void SetResult(Dh960Report.enReportResult result, string reply)
         {
             result_ = result;
             reply_ = reply;

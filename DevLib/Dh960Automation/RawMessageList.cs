@@ -46,7 +46,7 @@ namespace DevLib.Dh960Automation
 
                 string[] tokens = line.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 string requestId = tokens[0].ToUpperInvariant();
-                string data = string.Concat(tokens, 1, tokens.Length - 1);
+                string data = string.Join("", tokens, 1, tokens.Length - 1);
                 if (requestId != Dh960ZveiAdapter.READ_REQUEST && requestId != Dh960ZveiAdapter.WRITE_REQUEST)
                 {
                     throw new FormatException(string.Format("{0}, line {1}: unknown request id \"{2}\".", fileName, i + 1, tokens[0]));

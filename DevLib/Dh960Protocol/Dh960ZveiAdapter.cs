@@ -19,10 +19,13 @@ namespace DevLib.Dh960Protocol
     ///   read a row       request id "R", data TTRRLLLL
     ///   write a row      request id "W", data TTRRLLLL followed by the LLLL row bytes
     ///   serial number    request id "S", data empty (sent once after the session is opened)
+    ///   download packet  request id "D", data IIII (packet index in the module, big-endian)
+    ///                    followed by the packet bytes (download work orders, one per packet)
     /// The answer (replyId, replyData) counts only when SendMessage returns enErrCode_Ok:
     ///   row              id as the request, data TTRRLLLL followed by the row bytes: the row as
     ///                    read, or as stored after the write
     ///   serial number    id "S", data the serial number as plain text
+    ///   download packet  id "D", data IIII of the packet taken
     /// A meter that has no such row, or whose row has another length, answers enErrCode_Nack.
     /// </summary>
     public class Dh960ZveiAdapter : IDh960Adapter
@@ -35,6 +38,7 @@ namespace DevLib.Dh960Protocol
         public const string READ_REQUEST = "R";
         public const string WRITE_REQUEST = "W";
         public const string SERIAL_NUMBER_REQUEST = "S";
+        public const string PACKET_REQUEST = "D";
 
         protected readonly object queueLock_ = new object();
         protected readonly object linkLock_ = new object();
@@ -212,6 +216,24 @@ namespace DevLib.Dh960Protocol
             }
             rowData = new RawData(replyData.Substring(header.Length));
             return true;
+        }
+
+        /// <summary>
+        /// Request of one download packet, as described in the class comment.
+        /// </summary>
+        public static void EncodePacketRequest(int packetIndex, byte[] packet, out string requestId, out string requestData)
+        {
+            requestId = PACKET_REQUEST;
+            requestData = packetIndex.ToString("X4", CultureInfo.InvariantCulture) + new RawData(packet).HexString;
+        }
+
+        /// <summary>
+        /// True when the answer is the one to the packet request of packetIndex.
+        /// </summary>
+        public static bool DecodePacketReply(int packetIndex, string replyId, string replyData)
+        {
+            return replyId == PACKET_REQUEST &&
+                   string.Equals(replyData, packetIndex.ToString("X4", CultureInfo.InvariantCulture), StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>

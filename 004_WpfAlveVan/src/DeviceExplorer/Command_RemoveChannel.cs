@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Input;
 
-namespace Wpf_AlveVan.DeviceExplorer
+namespace Wpf_AlveVan.TestBenchEditor.ViewModel
 {
 	/// <summary>
 	/// Holds the view passed in at construction. CanExecute is always true and Execute performs no

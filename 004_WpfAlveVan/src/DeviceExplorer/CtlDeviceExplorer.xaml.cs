@@ -6,12 +6,11 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Interop;
 
-using DevLib.NET;
-using DevLib.NET.Protocol;
 
 using Wpf_AlveVan.Workbench;
+// ZVEIOBJECTSLIBLib holds an enDeviceType too; the device type of the settings is meant here.
+using enDeviceType = Wpf_AlveVan.Workbench.enDeviceType;
 using Wpf_AlveVan.TableExplorer.Viewer;
-using Wpf_AlveVan.Commands;
 
 using ZVEIOBJECTSLIBLib;
 using LOGGERATLLib;

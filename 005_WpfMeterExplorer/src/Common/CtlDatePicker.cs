@@ -53,8 +53,8 @@ namespace Wpf_MeterExplorer.Common
 
         private void decadeSelector__DecadeSelection(object sender, EventArgs e)
         {
-            // Syncs the year list with the current date before it is shown.
-            yearSelector_.Year = selectedDate_.Year;
+            // Shows the years of the clicked decade.
+            yearSelector_.Year = decadeSelector_.InitialYear;
             SelectPanel(yearSelector_);
             Update();
         }
@@ -120,6 +120,10 @@ namespace Wpf_MeterExplorer.Common
 
         private void UpdatePanels()
         {
+            daySelector_.SelectedDate = selectedDate_;
+            monthSelector_.Month = selectedDate_.Month;
+            yearSelector_.Year = selectedDate_.Year;
+            decadeSelector_.InitialYear = selectedDate_.Year / 10 * 10;
         }
 
         private void UpdateTitle()

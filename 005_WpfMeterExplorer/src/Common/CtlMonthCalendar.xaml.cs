@@ -65,7 +65,7 @@ namespace Wpf_MeterExplorer.Common
             //
             // Lets start with the current date
             //
-            selectedDate_ = System.DateTime.Now;
+            SelectedDate = System.DateTime.Now;
         }
 
         /// <summary>

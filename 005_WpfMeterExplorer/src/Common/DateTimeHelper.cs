@@ -20,12 +20,12 @@ namespace Wpf_MeterExplorer.Common
         }
 
         /// <summary>
-        /// Accepts 0 to 30, unlike the three-argument overload, which accepts 1 to the month's
+        /// Accepts 1 to 31, the longest month; the three-argument overload checks the month's
         /// length.
         /// </summary>
         public static bool IsValidDay(int day)
         {
-            return ((day >= 0) && (day < 31)) ? true : false;
+            return ((day >= 1) && (day <= 31)) ? true : false;
         }
 
         public static bool IsValidDay(int day, int month, int year)
@@ -127,7 +127,7 @@ namespace Wpf_MeterExplorer.Common
             byte.TryParse(tokens[0], out day);
 
             System.DateTime tempDate;
-            System.DateTime.TryParse(tokens[1], System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AssumeLocal, out tempDate);
+            System.DateTime.TryParseExact(tokens[1], "MMM", System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AssumeLocal, out tempDate);
             // A failed parse leaves DateTime.MinValue, so month becomes 1.
             month = (byte)tempDate.Month;
         }
@@ -141,10 +141,10 @@ namespace Wpf_MeterExplorer.Common
             byte.TryParse(tokens[0], out day);
 
             System.DateTime tempDate;
-            System.DateTime.TryParse(tokens[1], System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AssumeLocal, out tempDate);
+            System.DateTime.TryParseExact(tokens[1], "MMM", System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AssumeLocal, out tempDate);
 
-            // Keeps the second and third year digits: "2024" gives 2, not 24.
-            byte.TryParse(tokens[2].Substring(1, 2), out year);
+            // Keeps the last two year digits: "2024" gives 24.
+            byte.TryParse(tokens[2].Substring(2, 2), out year);
             month = (byte)tempDate.Month;
         }
     }

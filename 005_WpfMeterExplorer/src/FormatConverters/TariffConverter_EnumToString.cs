@@ -23,9 +23,9 @@ namespace Wpf_MeterExplorer.FormatConverters
                     }
                     else
                     {
-                        // The label is one higher than the stored number, so 1 shows as "T2" and 6
-                        // as "T7".
-                        outVal = "T" + (val + 1).ToString();
+                        // The number is the tariff's own, so 1 shows as "T1" and 6 as "T6", as the
+                        // enTariff names do.
+                        outVal = "T" + val.ToString();
                     }
                 }
                 else

@@ -22,13 +22,14 @@ namespace Wpf_MeterExplorer.FormatConverters
                 //  recibe int
                 if (value.GetType() == typeof(int))
                 {
-                    // Numbers 1 to 6 shift up by one. For example, 1 gives "T2_Background" and 6
-                    // gives "T7_Background". Any other number gets the unknown style.
+                    // Numbers 1 to 6 name the tariff, as enTariff does. For example, 1 gives
+                    // "T1_Background" and 6 gives "T6_Background". Any other number gets the
+                    // unknown style.
                     int i = (int)value;
                     if (i < 1 || i > 6)
                         styleName = "TUnknown_Background";
                     else
-                        styleName = "T" + (i + 1).ToString() + "_Background";
+                        styleName = "T" + i.ToString() + "_Background";
                 }
                 else
                     styleName = Enum.GetName(typeof(Common.enTariff), (Common.enTariff)value) + "_Background";

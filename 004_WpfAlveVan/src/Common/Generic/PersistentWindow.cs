@@ -96,6 +96,14 @@ namespace Wpf_AlveVan.Common.Generic
 
         private void PersistentWindow_Loaded(object sender, RoutedEventArgs e)
         {
+            // Stored settings (or, with none, the current bounds) are placed on their monitor
+            // and applied once the window is loaded.
+            if (applySettingsWhenLoaded_)
+            {
+                ApplyMonitorSettings();
+                ApplySettings();
+                ApplyWindowState();
+            }
         }
 
         public void ApplyWindowState()

@@ -2,8 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Markup;
 
-using MeterLib.Valbeza.Data.ListView;
-using MeterLib.Valbeza.Data.TreeView;
 
 namespace Wpf_AlveVan.Common.Generic
 {

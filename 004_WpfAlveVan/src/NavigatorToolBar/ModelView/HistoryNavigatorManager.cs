@@ -66,7 +66,7 @@ namespace Wpf_AlveVan.NavigatorToolBar.ModelView
             NotifyPropertyChanged( "CanMoveBack" );
             NotifyPropertyChanged( "BackwardHistory" );
             NotifyPropertyChanged( "ForwardHistory" );
-            NotifyPropertyChanged( "ActualItem" );
+            NotifyPropertyChanged( "CurrentItem" );
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace Wpf_AlveVan.NavigatorToolBar.ModelView
             NotifyPropertyChanged("CanMoveBack");
             NotifyPropertyChanged("BackwardHistory");
             NotifyPropertyChanged("ForwardHistory");
-            NotifyPropertyChanged("ActualItem");
+            NotifyPropertyChanged("CurrentItem");
         }
 
 
@@ -93,7 +93,7 @@ namespace Wpf_AlveVan.NavigatorToolBar.ModelView
             NotifyPropertyChanged("CanMoveBack");
             NotifyPropertyChanged("ForwardHistory");
             NotifyPropertyChanged("BackwardHistory");
-            NotifyPropertyChanged("ActualItem");
+            NotifyPropertyChanged("CurrentItem");
         }
 
         public void MoveForward(int step)
@@ -104,7 +104,7 @@ namespace Wpf_AlveVan.NavigatorToolBar.ModelView
             NotifyPropertyChanged("CanMoveBack");
             NotifyPropertyChanged("BackwardHistory");
             NotifyPropertyChanged("ForwardHistory");
-            NotifyPropertyChanged("ActualItem");
+            NotifyPropertyChanged("CurrentItem");
         }
 
         public void AddNewItem(HistoryItem historyItem)
@@ -124,7 +124,7 @@ namespace Wpf_AlveVan.NavigatorToolBar.ModelView
             index_ += 1;
             history_.Add( new IndexedHistoryItem() { Index = index_, HistoryItem = historyItem });
 
-            // ActualItem is not raised here, unlike in the Move methods.
+            // CurrentItem is not raised here, unlike in the Move methods.
             NotifyPropertyChanged( "CanMoveForward" );
             NotifyPropertyChanged( "CanMoveBack" );
             NotifyPropertyChanged( "BackwardHistory" );

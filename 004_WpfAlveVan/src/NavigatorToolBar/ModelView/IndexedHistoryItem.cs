@@ -1,6 +1,5 @@
 using System;
 using MeterLib.Valbeza;
-using TableEditor;
 
 namespace Wpf_AlveVan.NavigatorToolBar.ModelView
 {

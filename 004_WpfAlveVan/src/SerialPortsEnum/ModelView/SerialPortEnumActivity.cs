@@ -63,6 +63,17 @@ namespace Wpf_AlveVan.SerialPortsEnum.ModelView
             }
         }
 
+        /// <summary>
+        /// Name padded for ordering, so "COM7" ("COM0007") sorts before "COM12" ("COM0012").
+        /// </summary>
+        public string SortableName
+        {
+            get
+            {
+                return SerialPortsWatcher.GetPortSortableName(name_);
+            }
+        }
+
         // Set and get text description
         public string Description
         {

@@ -177,6 +177,7 @@ namespace Wpf_AlveVan.SerialPortsEnum.ModelView {
                 // A Thread cannot be restarted. After StopDeviceSeeker nulls the field, a new one
                 // is created here.
                 portListWatcher_ = new Thread(PortListWatcher);
+                portListWatcher_.IsBackground = true;
             }
             if (portListWatcher_.IsAlive == false) {
                 portListWatcher_.Start(this);

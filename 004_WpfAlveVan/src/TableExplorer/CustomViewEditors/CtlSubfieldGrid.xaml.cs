@@ -6,9 +6,7 @@ using System.Windows.Controls;
 using Wpf_AlveVan.TableExplorer.Rendering.Data;
 
 using METERTABLE_Lib;
-using METERTABLE_Lib_AuxClasses;
 
-using CWSerializableDictionaries;
 
 
 namespace Wpf_AlveVan.TableExplorer.CustomViewEditors

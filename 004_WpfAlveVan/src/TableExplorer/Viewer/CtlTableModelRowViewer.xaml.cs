@@ -15,17 +15,6 @@ using Wpf_AlveVan.TableExplorer.CustomViewEditors;
 
 namespace Wpf_AlveVan.TableExplorer.Viewer
 {
-    /// <summary>
-    /// Payload of RawDataChanged: which table and row changed, and the new bytes. RawData is null
-    /// when a SET succeeded, so handlers must allow for null.
-    /// </summary>
-    public class RawDataChangeEventArgs : EventArgs
-    {
-        public byte       TableId { get; set; }
-        public byte       RowId   { get; set; }
-        public RawData    RawData { get; set; }
-    }
-
     public partial class CtlTableModelRowViewer : UserControl
     {
         protected Row                   rowModel_;

@@ -208,6 +208,8 @@ namespace Wpf_AlveVan.TableExplorer.Viewer
                     rowViewer.RawDataChanged += viewer_RawDataChanged;
                     rowViewer.ViewerInfoChanged += viewer_RendererInfoChanged;
                     rowViewer.Init(rowModel, model_, meter_);
+                    // A row shown for the first time takes its saved renderer, if it has one.
+                    rowViewer.RowRenderer = tableRenderer_.RowRenderer(rowModel.index);
                     rowViewersById_.Add(rowModel.index, rowViewer);
                 }
                 rowContainer_.Children.Add(rowViewer);
@@ -477,9 +479,8 @@ namespace Wpf_AlveVan.TableExplorer.Viewer
         }
         private void StoreRowViewers()
         {
-            // The renderer list is cleared and refilled from row viewers only, so renderers for
-            // rows whose page has never been shown are not saved.
-            tableRenderer_.RemoveAllRowViewers();
+            // Each row viewer's renderer replaces the saved one of its row; renderers of rows
+            // whose page has never been shown are kept as loaded.
             foreach (CtlTableModelRowViewer rowViewer in rowViewersById_.Values)
             {
                 if (rowViewer.RowRenderer != null)

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Input ;
 
 
-using Wpf_AlveVan.Common.Mvvm;
 using MeterLib.Valbeza.TestBenchLib;
 
 namespace Wpf_AlveVan.TestBenchEditor.ViewModel

@@ -3,7 +3,6 @@ using System.Windows;
 
 using System.Windows.Input;
 
-using MeterLib.Valbeza.DevProject;
 
 namespace Wpf_AlveVan.TestBenchEditor.ViewModel
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Input ;
 
-using Wpf_AlveVan.Common.Mvvm;
 
 namespace Wpf_AlveVan.TestBenchEditor.ViewModel
 {

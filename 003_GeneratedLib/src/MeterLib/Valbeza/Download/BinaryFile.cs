@@ -177,9 +177,10 @@ namespace MeterLib.Valbeza.Download
         private void UpdateModuleSize(byte[] fileContent, enModuleIndex moduleIndex)
         {
             // A module's size runs up to the offset of the next present module. An offset of
-            // uint.MaxValue marks a module as absent. For example, App1 at 0 and App2 at 0x4000
-            // with 256-byte packets gives a size of 16384 and 64 packets.
-            for (int i = (int)(moduleIndex+1); i < modules_.Count; i++)
+            // uint.MaxValue marks a module as absent, and an absent module gets size 0. For
+            // example, App1 at 0 and App2 at 0x4000 with 256-byte packets gives a size of 16384
+            // and 64 packets.
+            for (int i = (int)(moduleIndex+1); i < modules_.Count && modules_[(int)moduleIndex].Offset != uint.MaxValue; i++)
             {
                 if (modules_[i].Offset != uint.MaxValue)
                 {
@@ -242,7 +243,7 @@ namespace MeterLib.Valbeza.Download
                 BinaryFileContent  = binaryPart_
             };
             // An offset of uint.MaxValue means the module is not in the file.
-            module.Status = (module.Offset == uint.MaxValue) ? ModuleInfo.enStatus.notPresent : ModuleInfo.enStatus.init;
+            module.Status = (module.Offset == uint.MaxValue) ? ModuleInfo.enStatus.Disabled : ModuleInfo.enStatus.Idle;
             this.modules_.Add(module);
         }
 

@@ -220,9 +220,7 @@ namespace MeterLib.Valbeza.Download
                 wo.TargetAddress.HexString = meterProxy_.AbsoluteAddress.HexString;
                 // The module's binary is sent from Offset for Size bytes.
                 wo.SetBinaryInfo(module.BinaryFileContent, module.Offset, module.Size, 0x48);
-                // GenericOperationSettings is assigned here, so SendPacketsOperationSettings is
-                // not used by this step.
-                wo.CommSettings = GenericOperationSettings;
+                wo.CommSettings = SendPacketsOperationSettings;
                 wo.RepeaterChain = MeterProxy.RepeaterChain;
                 wo.PacketSent += new EventHandler<DownloadPacketSent>(wo_PacketSent);
 

@@ -282,6 +282,8 @@ namespace MeterLib.Valbeza.Download
                         }
                         else
                         {
+                            downloadStatus = enStatus.DownloadFailed;
+                            thisPtr.currentModule_.Status = ModuleInfo.enStatus.DownloadFailed;
                             if (thisPtr.DownloadFailed != null)
                             {
                                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
@@ -300,6 +302,7 @@ namespace MeterLib.Valbeza.Download
                             ok = thisPtr.DownloadModule(module);
                             if (!ok)
                             {
+                                module.Status = ModuleInfo.enStatus.DownloadFailed;
                                 // This failure path returns early, so the finally block still
                                 // sends the abort-load write, but the ActionInProgress notice at
                                 // the end is skipped.
@@ -335,13 +338,15 @@ namespace MeterLib.Valbeza.Download
 
                 // Single-action cases ignore the returned bool, so they end as DownloadComplete
                 // even if the meter refused the write.
-                thisPtr.SetStatus(enStatus.DownloadComplete);
+                thisPtr.SetStatus(downloadStatus);
 
 
             }
             catch (ThreadAbortException te)
             {
                 System.Console.WriteLine("Download ThreadAbortException " + te.Message);
+                // Cancels the abort so the notices after the try run and waiters are released.
+                Thread.ResetAbort();
                 downloadStatus = enStatus.DownloadAborted;
                 if (thisPtr.DownloadAborted != null)
                 {
@@ -393,7 +398,7 @@ namespace MeterLib.Valbeza.Download
         /// <summary>
         /// Fixed order: abort any earlier load, write FRAD, FRFPN and FRCW, wait for IN_PROGRESS,
         /// send packets, wait for SWITCH_READY, then switch. The first false return ends the
-        /// sequence and leaves the module status at DownloadInProgress.
+        /// sequence; the caller then marks the module DownloadFailed.
         /// </summary>
         private bool DownloadModule(ModuleInfo m)
         {
@@ -439,8 +444,8 @@ namespace MeterLib.Valbeza.Download
 
             if (!OK) return false;
 
-            // OK is always true here, so this always sets DownloadOk.
-            m.Status = OK ? ModuleInfo.enStatus.DownloadOk : ModuleInfo.enStatus.DownloadFailed;
+            // OK is always true here, so this always sets DownloadComplete.
+            m.Status = OK ? ModuleInfo.enStatus.DownloadComplete : ModuleInfo.enStatus.DownloadFailed;
 
             return OK;
         }

@@ -165,10 +165,12 @@ namespace MeterLib.Valbeza.Download
         if (moduleDownloadResult != enModuleDownloadResult.Failed)
         {
           thiz.SetStatus(enStatus.DownloadComplete);
+          if (thiz.DownloadComplete != null) System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {thiz.DownloadComplete(thiz, new EventArgs());}));
         }
         else
         {
           thiz.SetStatus(enStatus.DownloadFailed);
+          if (thiz.DownloadFailed != null) System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {thiz.DownloadFailed(thiz, new EventArgs());}));
         }
       }
       catch(System.Threading.ThreadAbortException atex)
@@ -181,6 +183,7 @@ namespace MeterLib.Valbeza.Download
       {
         Console.WriteLine(DateTime.Now.ToLogTimeFormat() + " Download thread exception " + ex.Message);
         thiz.SetStatus(enStatus.DownloadFailed);
+        if (thiz.DownloadFailed != null) System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {thiz.DownloadFailed(thiz, new EventArgs());}));
       }
       // The completion event is set last, after EndTime, so a waiter sees the final status and
       // times. Property notifications are queued to the dispatcher and may arrive later.

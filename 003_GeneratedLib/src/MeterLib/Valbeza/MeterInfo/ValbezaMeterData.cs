@@ -190,9 +190,9 @@ namespace MeterLib.Valbeza.MeterInfo
 
         public void DeserializeData(XElement sourceElement)
         {
-           if(sourceElement.Element("FriendlyName")!=null)
+           if(sourceElement.Attribute("FriendlyName")!=null)
             {
-              FriendlyName=  sourceElement.Element("FriendlyName").Value;
+              FriendlyName=  sourceElement.Attribute("FriendlyName").Value;
             }
             else
             {

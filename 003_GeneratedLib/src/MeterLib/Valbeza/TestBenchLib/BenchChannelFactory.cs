@@ -1,4 +1,3 @@
-using GeneratedLib.Valbeza.Station;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System.Xml.Linq;
 using System.IO.Ports;
 using DevLib.Dh960Protocol;
-using DevLib.Dh960ST7581;
 
 namespace MeterLib.Valbeza.TestBenchLib
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Linq;
 using DevLib.Common;
-using DevLib.CommunicationComponents;
 
 namespace MeterLib.Valbeza.TestBenchLib
 {
@@ -53,7 +52,7 @@ namespace MeterLib.Valbeza.TestBenchLib
     {
       XElement node = base.SerializeToXml();
       node.Add(new XAttribute (ATTRNAME_ACA,            Aca.HexString));
-      node.Add(new XAttribute (ATTRNAME_SERIALNUMBER,   SerialNumber));
+      node.Add(new XAttribute (ATTRNAME_SERIALNUMBER,   SerialNumber ?? ""));
       node.Add(new XAttribute (ATTRNAME_INDEX,          Index.ToString()));
       XElement networkPathNode         = NetworkPath.SerializeToXml();
       // The path element is written only when the path produces one.

@@ -71,10 +71,10 @@ namespace MeterLib.Valbeza.TestBenchLib
         public override XElement SerializeToXml()
         {
             XElement xmlNode = base.SerializeToXml();
-            // An XAttribute cannot take a null value, so both ports must be set before
+            // An XAttribute cannot take a null value, so SerialPort must be set before
             // serializing.
             xmlNode.Add(new XAttribute(ATTRNAME_SERIALPORT, SerialPort));
-            xmlNode.Add(new XAttribute(ATTRNAME_EMULATOR_SERIALPORT, EmulatorSerialPort));
+            xmlNode.Add(new XAttribute(ATTRNAME_EMULATOR_SERIALPORT, EmulatorSerialPort ?? ""));
 
             return xmlNode;
         }

@@ -211,9 +211,9 @@ namespace Wpf_AlveVan.Common.RawDataRendering.Data
             // value 1234.
             float iValue = ParseValue(value) * divider_;
 
-            // The cast to int truncates toward zero, so a float product such as 1233.9999 is
-            // stored as 1233.
-            rawData.SetValue(subfield.BitOffset, subfield.BitLen, (int)iValue);
+            // Rounded to the nearest raw value, so a float product such as 1233.9999 is stored
+            // as 1234.
+            rawData.SetValue(subfield.BitOffset, subfield.BitLen, (int)Math.Round(iValue));
         }
 
         /// <summary>

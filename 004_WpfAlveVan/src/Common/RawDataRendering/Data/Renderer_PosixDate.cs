@@ -103,17 +103,16 @@ namespace Wpf_AlveVan.Common.RawDataRendering.Data
 
         public override ValidationResult Validate(object value, CultureInfo cultureInfo)
         {
-            UInt32 val = 0;
+            double val = 0;
 
             try
             {
-                // Input is read as hexadecimal digits, not as a date, so "5F5E100" passes as
-                // 100000000.
-                val = UInt32.Parse(value.ToString(), System.Globalization.NumberStyles.HexNumber);
+                // Input is read as date text, as ParseValue reads it.
+                val = DateTime.Parse(value.ToString()).ToPosixDate();
             }
             catch (Exception ex)
             {
-                return new ValidationResult(false, "Hex: Illegal characters or " + ex.Message);
+                return new ValidationResult(false, "Date: Illegal characters or " + ex.Message);
             }
 
             if (val < Min || val > Max)

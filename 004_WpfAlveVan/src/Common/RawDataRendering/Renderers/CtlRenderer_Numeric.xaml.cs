@@ -8,7 +8,6 @@ using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Markup;
 using DevLib.Common;
-using DevLib.Valbeza.DayTable;
 using METERTABLE_Lib;
 using Wpf_AlveVan.Common.RawDataRendering.Data;
 

@@ -5,7 +5,6 @@ using Wpf_AlveVan.Common.RawDataRendering.Data;
 using METERTABLE_Lib;
 using System.Windows.Controls;
 using System.Windows;
-using Microsoft.Windows.Controls;
 
 namespace Wpf_AlveVan.Common.RawDataRendering.Renderers
 {

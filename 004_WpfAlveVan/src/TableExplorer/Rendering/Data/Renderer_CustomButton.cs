@@ -36,11 +36,12 @@ namespace Wpf_AlveVan.TableExplorer.Rendering.Data
         /// <returns></returns>
         internal XElement Serialize()
         {
-            // Writes only the name, description and row list. CommandCode and Visible are not
-            // written, so after a save and reload they keep their defaults.
+            // Visible is an attribute and CommandCode an element, as Deserialize reads them.
             return new XElement(Renderer_CustomButton.XML_CLASS, 
                 new XAttribute(Renderer_CustomButton.XML_MEMBER_NAME, Name),
+                new XAttribute(Renderer_CustomButton.XML_MEMBER_VISIBLE, IsVisible),
                 new XElement(Renderer_CustomButton.XML_MEMBER_DESCRIPTION, Description),
+                new XElement(Renderer_CustomButton.XML_MEMBER_COMMAND_CODE, CommandCode),
                 this.SerializeRowList());
         }
         protected internal XElement SerializeRowList()
@@ -79,6 +80,11 @@ namespace Wpf_AlveVan.TableExplorer.Rendering.Data
                     // error.
                     IsVisible = Boolean.Parse(visibilityAttribute.Value);
                 }
+                XElement rowListElement = element.Element(XML_MEMBER_ROW_LIST);
+                if (rowListElement != null)
+                {
+                    DeserializeRowList(rowListElement);
+                }
             }
             catch (Exception ex)
             {
@@ -89,7 +95,7 @@ namespace Wpf_AlveVan.TableExplorer.Rendering.Data
         }
         /// <summary>
         /// Reads every child element as an int whatever its name. A value that is not a number
-        /// throws here, since nothing catches it.
+        /// throws; Deserialize catches it and returns false.
         /// </summary>
         protected internal bool DeserializeRowList(XElement element)
         {

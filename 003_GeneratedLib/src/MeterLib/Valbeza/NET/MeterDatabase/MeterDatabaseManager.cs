@@ -61,8 +61,7 @@ namespace MeterLib.Valbeza.NET.MeterDatabase
         void watcher__Changed(object sender, FileSystemEventArgs e)
         {
             CopyFileToLocalPath(e.Name);
-            // Passes the bare file name, unlike MergeFiles, which passes the full local path.
-            valbezaMeterDataList_[e.Name].LoadValbezaMeterData(e.Name);
+            valbezaMeterDataList_[e.Name].LoadValbezaMeterData(Path.Combine(localPath_, e.Name));
 
             NotifyPropertyChanged("ValbezaMeterDataList");
         }

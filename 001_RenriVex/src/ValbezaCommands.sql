@@ -1,0 +1,1 @@
+CREATE TABLE Commands (Command NVARCHAR(50), Address NVARCHAR(50), Device NVARCHAR(50), RequestMode NVARCHAR(50), Parameter NVARCHAR(50), Lenght NVARCHAR(50), ToBeConverted NVARCHAR(5), Temporal NVARCHAR(5), FixedParameter NVARCHAR(5))

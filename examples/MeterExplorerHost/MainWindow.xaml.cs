@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows;
+using DevLib.Dh960Protocol;
+using DevLib.MeterProxyLib;
+using GeneratedLib.Valbeza.Meter;
+using Stubs;
+using Wpf_AlveVan.Common.Generic;
+using Wpf_MeterExplorer.Automation.View;
+using Wpf_MeterExplorer.DeviceInfo.ModelView;
+
+namespace MeterExplorerHost
+{
+    /// <summary>
+    /// Does the host's part for MeterExplorerMainPage: a GeneratedLib MeterProxy whose channel is a
+    /// Dh960ZveiAdapter over the simulated meter, panels for the Tables tab, the model folder for the
+    /// Models tab, and the two windows the page leaves to its host (command file, connection
+    /// settings).
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        protected SimulatedDh960Meter meter_ = new SimulatedDh960Meter();
+        protected Dh960ZveiAdapter adapter_;
+        protected MeterProxy meterProxy_ = new MeterProxy();
+        protected GenericMeterProxy modelProxy_ = new GenericMeterProxy();
+        protected WindowSettings commandFileSettings_ = new WindowSettings() { Rect = new System.Drawing.Rectangle(100, 100, 700, 450), WindowState = WindowState.Normal };
+
+        public MainWindow()
+        {
+            InitializeComponent();
+
+            FillMeter();
+            adapter_ = new Dh960ZveiAdapter() { EnableAutoConnect = true, DeviceChannel = meter_ };
+            meterProxy_.ZveiAdapter = adapter_;
+            meterProxy_.CommunicationChannel = adapter_;
+            modelProxy_.ZveiAdapter = adapter_;
+            modelProxy_.CommunicationChannel = adapter_;
+
+            // The order the page expects: the providers before the proxy (its setter builds the
+            // panels), the custom viewers folder and editing switch before the models folder (each
+            // model item reads them when it is made).
+            HostTablePanelProvider provider = new HostTablePanelProvider(meterProxy_);
+            page_.TablePanelProvider = provider;
+            page_.TableDefaultProvider = provider;
+            page_.CustomViewMeterProxy = meterProxy_;
+            page_.ModelViewMeterProxy = modelProxy_;
+            page_.DeviceTypeList = new List<DeviceDescriptor>() { new DeviceDescriptor() { Name = "DH960", Id = 960 } };
+            page_.VersionDatabase = new HostVersionDb();
+            page_.SoftwareVersionString = typeof(MainWindow).Assembly.GetName().Version.ToString();
+            string baseFolder = AppDomain.CurrentDomain.BaseDirectory;
+            page_.CustomViewersFolder = Directory.CreateDirectory(Path.Combine(baseFolder, "CustomViewers")).FullName;
+            page_.AllowModelEditing = true;
+            page_.TableModelsFolder = Path.Combine(baseFolder, "Models");
+        }
+
+        /// <summary>
+        /// Gives the simulated meter every row of the proxy's tables (zero bytes, each row's length)
+        /// and a serial number, so the page's reads and writes are answered.
+        /// </summary>
+        private void FillMeter()
+        {
+            MeterProxy image = new MeterProxy();
+            foreach (string tableName in image.TableNames)
+            {
+                MeterTable table = image.MemoryModel.FindTable(tableName);
+                if (table == null)
+                {
+                    continue;
+                }
+                foreach (MeterRow row in table.Rows)
+                {
+                    meter_.SetRow(table.Id, row.Id, new byte[row.RawData.ByteLen]);
+                }
+            }
+            meter_.SerialNumber = "SIM960000001";
+        }
+
+        private void mnuCommandFile__Click(object sender, RoutedEventArgs e)
+        {
+            WndCommandFile wnd = new WndCommandFile(commandFileSettings_);
+            wnd.MeterProxy = meterProxy_;
+            wnd.Owner = this;
+            wnd.Show();
+        }
+
+        private void mnuConnectionSettings__Click(object sender, RoutedEventArgs e)
+        {
+            WndConnectionSettings dlg = new WndConnectionSettings(adapter_);
+            dlg.Owner = this;
+            dlg.ShowDialog();
+        }
+
+        private void mnuExit__Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Windows;
+using DevLib.Dh960Protocol;
+
+namespace MeterExplorerHost
+{
+    /// <summary>
+    /// Dialog holding the page's ConnectionSettings control; OK gives the adapter the start and
+    /// session speeds chosen.
+    /// </summary>
+    public partial class WndConnectionSettings : Window
+    {
+        protected Dh960ZveiAdapter adapter_;
+
+        public WndConnectionSettings(Dh960ZveiAdapter adapter)
+        {
+            InitializeComponent();
+            adapter_ = adapter;
+            settings_.ZveiStartSpeed = adapter_.StartSpeed;
+            settings_.ZveiSessionSpeed = adapter_.SessionSpeed;
+        }
+
+        private void btnOk__Click(object sender, RoutedEventArgs e)
+        {
+            adapter_.StartSpeed = settings_.ZveiStartSpeed;
+            adapter_.SessionSpeed = settings_.ZveiSessionSpeed;
+            DialogResult = true;
+        }
+    }
+}
