@@ -1,5 +1,3 @@
-using System;
-
 namespace DevLib.Common
 {
     /// <summary>
@@ -24,35 +22,6 @@ namespace DevLib.Common
             startBit_ = startBit;
             bitLen_ = bitLen;
             elementBitLen_ = elementBitLen;
-        }
-
-        /// <summary>
-        /// Element i; a signed T reads its field sign-extended.
-        /// </summary>
-        public T this[int index]
-        {
-            get
-            {
-                if (index < 0 || index >= bitLen_ / elementBitLen_)
-                {
-                    throw new ArgumentOutOfRangeException("index");
-                }
-                long value = rawData_.GetUInt32Value(startBit_ + index * elementBitLen_, elementBitLen_);
-                bool signed = typeof(T) == typeof(short) || typeof(T) == typeof(sbyte);
-                if (signed && (value & (1L << (elementBitLen_ - 1))) != 0)
-                {
-                    value -= 1L << elementBitLen_;
-                }
-                return (T)Convert.ChangeType(value, typeof(T));
-            }
-            set
-            {
-                if (index < 0 || index >= bitLen_ / elementBitLen_)
-                {
-                    throw new ArgumentOutOfRangeException("index");
-                }
-                rawData_.SetValue(startBit_ + index * elementBitLen_, elementBitLen_, Convert.ToInt64(value));
-            }
         }
     }
 }

@@ -67,11 +67,13 @@ namespace Wpf_AlveVan.TestBenchEditor.View
         /// </summary>
         private void InitializeWizard()
         {
+            WizardPage_PickGroup pickGroup = new WizardPage_PickGroup() { Title = "Select Group", TestBench = TestBench};
+            WizardPage_PickChannel pickChannel = new WizardPage_PickChannel() { Title = "Select Channel", TestBench = TestBench};
             WizardPages = new List<IWizardPage>()
             {
-                new WizardPage_PickGroup()   { Title = "Select Group", TestBench = TestBench},
-                new WizardPage_PickChannel() { Title = "Select Channel", TestBench = TestBench},
-                new WizardPage_ConfigDevice() { Title = "Configure Device", TestBench = TestBench}
+                pickGroup,
+                pickChannel,
+                new WizardPage_ConfigDevice() { Title = "Configure Device", TestBench = TestBench, GroupPicker = pickGroup, ChannelPicker = pickChannel}
             };
 
             foreach (IWizardPage page in WizardPages)

@@ -98,10 +98,15 @@ namespace Wpf_AlveVan.TestBenchEditor.ViewModel
         }
 
         /// <summary>
-        /// Called by the finish command; it does nothing if no handler is attached.
+        /// Called by the finish command: adds a meter on the picked group and channel to the
+        /// bench, then tells the wizard.
         /// </summary>
         internal void NotifyFinishPressed()
         {
+            // With no channel picked, the meter keeps its default channel.
+            ValbezaMeter meter = new ValbezaMeter() { Group = GroupPicker.IsNewGroupSelected ? GroupPicker.NewGroup : GroupPicker.SelectedExistingGroup };
+            meter.Channel = ChannelPicker.SelectedChannel ?? meter.Channel;
+            TestBench.DeviceList.Add(meter);
             if (OnFinish != null)
             {
                 OnFinish(this, new EventArgs());
