@@ -18,16 +18,9 @@ namespace CHHPMeterModel
             canExecute_ = canExecute;
         }
 
-        /// <summary>
-        /// Without a can-execute predicate the command is always enabled.
-        /// </summary>
         public bool CanExecute(object parameter)
         {
-            if (canExecute_ != null)
-            {
-                return canExecute_(parameter);
-            }
-            return true;
+            return canExecute_(parameter);
         }
 
         public event EventHandler CanExecuteChanged

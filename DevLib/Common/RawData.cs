@@ -12,7 +12,6 @@ namespace DevLib.Common
     public class RawData : INotifyPropertyChanged
     {
         private byte[] bytes_;
-        private bool byteLenIsLocked_;
 
         /// <summary>
         /// A buffer of the given number of zero bytes.
@@ -75,17 +74,7 @@ namespace DevLib.Common
         /// When true the byte length can no longer change (neither through ByteLen nor through a
         /// HexString of another length).
         /// </summary>
-        public bool ByteLenIsLocked
-        {
-            get
-            {
-                return byteLenIsLocked_;
-            }
-            set
-            {
-                byteLenIsLocked_ = value;
-            }
-        }
+        public bool ByteLenIsLocked { get; set; }
 
         /// <summary>
         /// The bytes as upper-case hex, first byte first, two digits a byte. Setting replaces the
@@ -155,7 +144,7 @@ namespace DevLib.Common
 
         /// <summary>
         /// Stores the low bitLen bits (at most 64) of value at bitOffset; the other bits keep
-        /// their values.
+        /// their values. Callers' int and uint values come here widened to long.
         /// </summary>
         public void SetValue(int bitOffset, int bitLen, long value)
         {
@@ -166,22 +155,6 @@ namespace DevLib.Common
             byte[] newBytes = (byte[])bytes_.Clone();
             WriteBits(newBytes, bitOffset, bitLen, unchecked((ulong)value));
             Replace(newBytes);
-        }
-
-        /// <summary>
-        /// Stores the low bitLen bits of value at bitOffset.
-        /// </summary>
-        public void SetValue(int bitOffset, int bitLen, int value)
-        {
-            SetValue(bitOffset, bitLen, (long)value);
-        }
-
-        /// <summary>
-        /// Stores the low bitLen bits of value at bitOffset.
-        /// </summary>
-        public void SetValue(int bitOffset, int bitLen, uint value)
-        {
-            SetValue(bitOffset, bitLen, (long)value);
         }
 
         /// <summary>
@@ -256,7 +229,7 @@ namespace DevLib.Common
 
         private void CheckLength(int newByteLen)
         {
-            if (byteLenIsLocked_)
+            if (ByteLenIsLocked)
             {
                 throw new InvalidOperationException(string.Format("The byte length is locked at {0}; {1} bytes can't be taken.", bytes_.Length, newByteLen));
             }

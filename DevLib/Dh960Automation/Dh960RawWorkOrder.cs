@@ -31,12 +31,6 @@ namespace DevLib.Dh960Automation
         /// </summary>
         protected List<int> sendList_ = new List<int>();
 
-        public Dh960RawWorkOrder()
-        {
-            Type = enType.Raw;
-            MessageList = new RawMessageList();
-        }
-
         /// <summary>
         /// Raised on the adapter's thread after each message sent. Index is the message's position
         /// in MessageList, TotalCount the number of messages the order sends.

@@ -23,10 +23,6 @@ namespace DevLib.Dh960Automation
     /// </summary>
     public class RawMessageList : ObservableCollection<RawMessage>
     {
-        public RawMessageList()
-        {
-        }
-
         /// <summary>
         /// Replaces the list with the messages of the file; read messages get readLevel and write
         /// messages writeLevel. An invalid line throws FormatException (naming the line) and leaves

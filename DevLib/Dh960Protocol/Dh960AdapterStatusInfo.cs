@@ -3,15 +3,10 @@ using System;
 namespace DevLib.Dh960Protocol
 {
     /// <summary>
-    /// Carried by IDh960Adapter.StatusChanged: the adapter status that was just entered.
+    /// Carried by IDh960Adapter.StatusChanged; the receivers read the new status from the adapter
+    /// (the sender).
     /// </summary>
     public class Dh960AdapterStatusInfo : EventArgs
     {
-        public Dh960AdapterStatusInfo(enAdapterStatus status)
-        {
-            Status = status;
-        }
-
-        public enAdapterStatus Status { get; private set; }
     }
 }

@@ -35,12 +35,6 @@ namespace DevLib.Dh960Protocol
 
         protected List<Dh960ReportItem> itemList_ = new List<Dh960ReportItem>();
 
-        public Dh960Report()
-        {
-            OverallResult = enReportResult.None;
-            ErrorDescription = "";
-        }
-
         public Dh960Report(enReportResult result, string errorDescription)
         {
             OverallResult = result;

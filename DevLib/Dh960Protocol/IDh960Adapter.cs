@@ -30,7 +30,7 @@ namespace DevLib.Dh960Protocol
         event EventHandler<Dh960Report> WorkOrderFailed;
 
         /// <summary>
-        /// Status changed; carries the new status.
+        /// Status changed; the new status is the sender's Status.
         /// </summary>
         event EventHandler<Dh960AdapterStatusInfo> StatusChanged;
 

@@ -22,10 +22,6 @@ namespace DevLib.Scenario
         protected SortedDictionary<int, SortedDictionary<int, string>> tableRows_ = new SortedDictionary<int, SortedDictionary<int, string>>();
         protected List<MeterTable> involvedTables_ = new List<MeterTable>();
 
-        public Scenario()
-        {
-        }
-
         /// <summary>
         /// The memory model whose tables Load lists in InvolvedTables.
         /// </summary>

@@ -5,24 +5,12 @@ using Wpf_MeterExplorer;
 namespace MeterExplorerHost
 {
     /// <summary>
-    /// Gives the page one TableRowsPanel per table the proxy has, and the tables' default content.
+    /// Gives the page one TableRowsPanel per table, and the tables' default content.
     /// </summary>
     public class HostTablePanelProvider : ITablePanelProvider, ITableDefaultProvider
     {
-        protected GenericMeterProxy proxy_;
-
-        public HostTablePanelProvider(GenericMeterProxy proxy)
-        {
-            proxy_ = proxy;
-        }
-
         public bool GetTablePanel(string tableName, out UIElement panel)
         {
-            panel = null;
-            if (!proxy_.TableNames.Contains(tableName))
-            {
-                return false;
-            }
             panel = new TableRowsPanel(tableName);
             return true;
         }

@@ -24,7 +24,7 @@ namespace MeterExplorerHost
         protected Dh960ZveiAdapter adapter_;
         protected MeterProxy meterProxy_ = new MeterProxy();
         protected GenericMeterProxy modelProxy_ = new GenericMeterProxy();
-        protected WindowSettings commandFileSettings_ = new WindowSettings() { Rect = new System.Drawing.Rectangle(100, 100, 700, 450), WindowState = WindowState.Normal };
+        protected WindowSettings commandFileSettings_ = new WindowSettings() { Rect = new System.Drawing.Rectangle(100, 100, 700, 450) };
 
         public MainWindow()
         {
@@ -39,8 +39,8 @@ namespace MeterExplorerHost
 
             // The order the page expects: the providers before the proxy (its setter builds the
             // panels), the custom viewers folder and editing switch before the models folder (each
-            // model item reads them when it is made).
-            HostTablePanelProvider provider = new HostTablePanelProvider(meterProxy_);
+            // model item reads them when it is made). The models' custom views are kept in the program's folder.
+            HostTablePanelProvider provider = new HostTablePanelProvider();
             page_.TablePanelProvider = provider;
             page_.TableDefaultProvider = provider;
             page_.CustomViewMeterProxy = meterProxy_;
@@ -49,7 +49,7 @@ namespace MeterExplorerHost
             page_.VersionDatabase = new HostVersionDb();
             page_.SoftwareVersionString = typeof(MainWindow).Assembly.GetName().Version.ToString();
             string baseFolder = AppDomain.CurrentDomain.BaseDirectory;
-            page_.CustomViewersFolder = Directory.CreateDirectory(Path.Combine(baseFolder, "CustomViewers")).FullName;
+            page_.CustomViewersFolder = baseFolder;
             page_.AllowModelEditing = true;
             page_.TableModelsFolder = Path.Combine(baseFolder, "Models");
         }
@@ -64,10 +64,6 @@ namespace MeterExplorerHost
             foreach (string tableName in image.TableNames)
             {
                 MeterTable table = image.MemoryModel.FindTable(tableName);
-                if (table == null)
-                {
-                    continue;
-                }
                 foreach (MeterRow row in table.Rows)
                 {
                     meter_.SetRow(table.Id, row.Id, new byte[row.RawData.ByteLen]);
@@ -89,11 +85,6 @@ namespace MeterExplorerHost
             WndConnectionSettings dlg = new WndConnectionSettings(adapter_);
             dlg.Owner = this;
             dlg.ShowDialog();
-        }
-
-        private void mnuExit__Click(object sender, RoutedEventArgs e)
-        {
-            Close();
         }
     }
 }

@@ -33,8 +33,7 @@ namespace MeterExplorerHost
         /// </summary>
         public void InitializeDataContext()
         {
-            MeterTable table = MeterProxy.MemoryModel.FindTable(tableName_);
-            ItemsSource = table != null ? table.Rows : null;
+            ItemsSource = MeterProxy.MemoryModel.FindTable(tableName_).Rows;
         }
     }
 }

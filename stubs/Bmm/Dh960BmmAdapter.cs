@@ -73,7 +73,7 @@ namespace DevLib.Dh960Protocol
             status_ = status;
             if (StatusChanged != null)
             {
-                StatusChanged(this, new Dh960AdapterStatusInfo(status));
+                StatusChanged(this, new Dh960AdapterStatusInfo());
             }
         }
     }

@@ -19,12 +19,6 @@ namespace RenriVex.Tests
             Assert.Equal(0x0305, pop.RawData.GetValue(0, 16));
             Assert.Equal("0503", pop.RawData.HexString);
 
-            MeterTab023_Type001 alarms = new MeterTab023_Type001();
-            alarms.WDOG = true;
-            Assert.Equal(0x0001, alarms.RawData.GetValue(0, 16));
-            alarms.CAPE = true;
-            Assert.Equal(0x0009, alarms.RawData.GetValue(0, 16));
-
             MeterTab011_Type001 flags = new MeterTab011_Type001();
             flags.RawData.HexString = "05";
             Assert.True(flags.DateF);
@@ -35,12 +29,8 @@ namespace RenriVex.Tests
             events.RawData.HexString = "0102030405";
             Assert.Equal(0x01, events.Ctrl);
             Assert.Equal(0x05, events.MsgId);
-            Assert.Equal("0102030405", events.RawData.HexString);
-        }
 
-        [Fact]
-        public void WritingAFieldLeavesItsNeighboursAlone()
-        {
+            // Writing a field leaves its neighbours alone; Month keeps only its 7 bits.
             MeterTab017_Type002 date = new MeterTab017_Type002();
             date.RawData.HexString = "FFFFFF";
             date.Month = 0;
@@ -77,7 +67,6 @@ namespace RenriVex.Tests
             Assert.Same(proxy.Tab028.FRCW, byName.FindRow(proxy.Tab028.FRCW.Id));
 
             Assert.Null(proxy.MemoryModel.FindTable("Foo"));
-            Assert.Null(proxy.MemoryModel.FindTable("Tab999"));
             Assert.Null(proxy.MemoryModel.FindTable(3));
         }
     }

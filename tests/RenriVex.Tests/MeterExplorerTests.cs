@@ -56,7 +56,7 @@ namespace RenriVex.Tests
         }
 
         [Fact]
-        public void DateTimeHelper_ParsesWhatItFormats()
+        public void DateTimeHelper_ParsesWhatItFormatsAndValidatesDays()
         {
             byte year, month, day;
             DateTimeHelper.ParseDayMonthYearDate(DateTimeHelper.FormatDate(2024, 3, 5), out year, out month, out day);
@@ -64,11 +64,7 @@ namespace RenriVex.Tests
 
             DateTimeHelper.ParseDayMonthDate(DateTimeHelper.FormatDate(12, 31), out month, out day);
             Assert.Equal(new byte[] { 12, 31 }, new[] { month, day });
-        }
 
-        [Fact]
-        public void DateTimeHelper_ValidatesDays()
-        {
             Assert.False(DateTimeHelper.IsValidDay(0));
             Assert.True(DateTimeHelper.IsValidDay(31));
             Assert.False(DateTimeHelper.IsValidDay(32));
@@ -80,30 +76,28 @@ namespace RenriVex.Tests
         [Fact]
         public void ParseCommandFile_ReadsMessagesAndRejectsABadLine()
         {
-            const GenericMeterProxy.enSecurityLevel readLevel = GenericMeterProxy.enSecurityLevel.level1;
-            const GenericMeterProxy.enSecurityLevel writeLevel = GenericMeterProxy.enSecurityLevel.level2;
             string file = Path.GetTempFileName();
             try
             {
                 File.WriteAllLines(file, new[] { "# table 8, row 5", "", "R 08 05 0003", "w 08050003 0A0B0C" });
                 RawMessageList list = new RawMessageList();
-                list.ParseCommandFile(file, readLevel, writeLevel);
+                list.ParseCommandFile(file, Level1, Level2);
 
                 Assert.Equal(2, list.Count);
                 Assert.Equal("R", list[0].RequestId);
                 Assert.Equal("08050003", list[0].Data.HexString);
-                Assert.Equal(readLevel, list[0].SecurityLevel);
+                Assert.Equal(Level1, list[0].SecurityLevel);
                 Assert.True(list[1].IsWrite);
                 Assert.Equal("080500030A0B0C", list[1].Data.HexString);
-                Assert.Equal(writeLevel, list[1].SecurityLevel);
+                Assert.Equal(Level2, list[1].SecurityLevel);
 
                 File.WriteAllLines(file, new[] { "R 08 05 0003", "X 08 05 0003" });
-                FormatException error = Assert.Throws<FormatException>(() => list.ParseCommandFile(file, readLevel, writeLevel));
+                FormatException error = Assert.Throws<FormatException>(() => list.ParseCommandFile(file, Level1, Level2));
                 Assert.Contains("line 2", error.Message);
                 Assert.Equal(2, list.Count);
 
                 File.WriteAllLines(file, new[] { "R 08 05 003" });
-                Assert.Throws<FormatException>(() => list.ParseCommandFile(file, readLevel, writeLevel));
+                Assert.Throws<FormatException>(() => list.ParseCommandFile(file, Level1, Level2));
             }
             finally
             {
@@ -112,10 +106,11 @@ namespace RenriVex.Tests
         }
 
         [Fact]
-        public void RawWorkOrder_SkipsMessagesAboveTheSecurityLevel()
+        public void RawWorkOrder_SkipsOrStopsBeforeMessagesAboveTheSecurityLevelAndStopsAfterAnError()
         {
             RawMessageList list;
             SimulatedDh960Meter meter;
+            // Skip: the write (level 2) is not sent, the read is.
             Dh960Report report = SendCommands(new[] { "W 08 05 0003 0A0B0C", "R 08 05 0003" },
                                               Dh960RawWorkOrder.enSecurityIncompatibleCmdAction.Skip, true, out list, out meter);
 
@@ -124,19 +119,15 @@ namespace RenriVex.Tests
             Assert.Equal(Dh960Report.enReportResult.Ok, list[1].Result);
             Assert.Equal("08050003010203", list[1].Reply);
             Assert.Equal(new byte[] { 1, 2, 3 }, meter.GetRow(8, 5));
-        }
 
-        [Fact]
-        public void RawWorkOrder_StopsBeforeABlockedMessageOrAfterAnError()
-        {
-            RawMessageList list;
-            SimulatedDh960Meter meter;
-            Dh960Report report = SendCommands(new[] { "R 08 05 0003", "W 08 05 0003 0A0B0C", "R 08 05 0003" },
-                                              Dh960RawWorkOrder.enSecurityIncompatibleCmdAction.Abort, false, out list, out meter);
+            // Abort: the order stops before the blocked write.
+            report = SendCommands(new[] { "R 08 05 0003", "W 08 05 0003 0A0B0C", "R 08 05 0003" },
+                                  Dh960RawWorkOrder.enSecurityIncompatibleCmdAction.Abort, false, out list, out meter);
             Assert.Equal(Dh960Report.enReportResult.WorkOrderAborted, report.OverallResult);
             Assert.Equal(new[] { Dh960Report.enReportResult.Ok, Dh960Report.enReportResult.None, Dh960Report.enReportResult.None },
                          new[] { list[0].Result, list[1].Result, list[2].Result });
 
+            // StopOnError: a failed read (row 9 is not in the meter) stops the order.
             report = SendCommands(new[] { "R 08 09 0003", "R 08 05 0003" },
                                   Dh960RawWorkOrder.enSecurityIncompatibleCmdAction.Skip, true, out list, out meter);
             Assert.Equal(Dh960Report.enReportResult.WorkOrderAborted, report.OverallResult);

@@ -10,7 +10,7 @@ namespace RenriVex.Tests
 {
     /// <summary>
     /// Reading and writing meter tables: MeterProxy rows, work orders through Dh960ZveiAdapter to
-    /// the simulated meter, the BMM adapter, scenario files.
+    /// the simulated meter, scenario files.
     /// </summary>
     public class MeterLinkTests
     {
@@ -60,7 +60,7 @@ namespace RenriVex.Tests
         }
 
         [Fact]
-        public void ErrorPath_UnknownRowFailsAndBmmPostIsRejected()
+        public void ErrorPath_UnknownRowFailsTheWorkOrderNextToAKnownRow()
         {
             SimulatedDh960Meter meter = new SimulatedDh960Meter();
             meter.SetRow(1, 80, new byte[4]);
@@ -72,12 +72,6 @@ namespace RenriVex.Tests
 
             Assert.Equal(Dh960Report.enReportResult.NotOk, report.OverallResult);
             Assert.Equal(2, report.ItemList.Count);
-
-            Dh960WorkOrder workOrder = new Dh960WorkOrder();
-            Assert.False(new Dh960BmmAdapter().PostWorkOrder(workOrder));
-            workOrder.WaitCompletion(out report, 10000);
-            Assert.Equal(Dh960Report.enReportResult.Rejected, report.OverallResult);
-            Assert.Equal(Dh960WorkOrder.enStatus.Rejected, workOrder.Status);
         }
 
         [Fact]

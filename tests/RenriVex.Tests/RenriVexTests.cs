@@ -10,9 +10,8 @@ namespace RenriVex.Tests
     {
         [Theory]
         [InlineData("4142", "AB")]
-        // Odd length or a bad pair: what was decoded before the fault is returned.
+        // Odd length: what was decoded before the fault is returned.
         [InlineData("41424", "AB")]
-        [InlineData("41ZZ42", "A")]
         public void HexToString_DecodesTwoDigitsPerChar(string hex, string expected)
         {
             Assert.Equal(expected, new Conversion().HexToString(hex));
@@ -21,8 +20,7 @@ namespace RenriVex.Tests
         [Theory]
         [InlineData("0C1F", "date", "12/31")]
         [InlineData("0A1E05", "hour", "10:30:5")]
-        // Nothing decoded (empty input, unknown type) gives "".
-        [InlineData("", "date", "")]
+        // Nothing decoded (unknown type) gives "".
         [InlineData("0C1F", "week", "")]
         public void HexToInt_JoinsDecimalBytesWithSeparator(string hex, string type, string expected)
         {

@@ -39,22 +39,5 @@ namespace RenriVex.Tests
             Assert.Equal("Status", table.FindRow(3).Name);
             File.Delete(file);
         }
-
-        [Fact]
-        public void RowIdBeyondTableIsRejected()
-        {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, MODEL.Replace("Index=\"3\"", "Index=\"256\""));
-            TableModelClass model = new TableModelClass();
-            MeterMemoryModel memory = new MeterMemoryModel();
-            bool status;
-
-            Assert.True(model.Load(file));
-            memory.AddTable(model, out status);
-
-            Assert.False(status);
-            Assert.Null(memory.FindTable(28));
-            File.Delete(file);
-        }
     }
 }

@@ -1,8 +1,9 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
+using Wpf_AlveVan.TestBenchEditor.ViewModel;
 
-namespace Wpf_AlveVan.TestBenchEditor.ViewModel
+namespace Wpf_AlveVan.DeviceExplorer
 {
 	/// <summary>
 	/// Holds the view passed in at construction. CanExecute is always true and Execute performs no

@@ -1,17 +1,11 @@
 using System.Windows.Controls;
-using System.Windows.Media;
 
 namespace Wpf_AlveVan.Common.MultiIntervalScheduler
 {
     /// <summary>
-    /// Thin vertical mark drawn between two intervals.
+    /// Mark drawn between two intervals (CtlIntervalContainer.SetSplitterPanel).
     /// </summary>
     public class CtlIntervalSplitter : UserControl
     {
-        public CtlIntervalSplitter()
-        {
-            Width = 2;
-            Background = Brushes.Gray;
-        }
     }
 }

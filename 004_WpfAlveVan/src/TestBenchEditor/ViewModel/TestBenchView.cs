@@ -6,6 +6,7 @@ using System.Windows.Input ;
 
 
 using MeterLib.Valbeza.TestBenchLib;
+using Wpf_AlveVan.DeviceExplorer;
 
 namespace Wpf_AlveVan.TestBenchEditor.ViewModel
 {

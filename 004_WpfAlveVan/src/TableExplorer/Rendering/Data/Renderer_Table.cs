@@ -6,11 +6,10 @@ namespace Wpf_AlveVan.TableExplorer.Rendering.Data
 {
     /// <summary>
     /// The custom view of a table model, stored in its "&lt;model&gt;_Viewer.xml" file: which
-    /// standard toolbar buttons show, the custom buttons, and each customised row's renderer.
+    /// standard toolbar buttons show, and each customised row's renderer.
     /// <code>
     /// &lt;TableRenderer&gt;
     ///   &lt;StandardButtons&gt;&lt;StandardButtonRenderer Id="ReadAll" Name="ReadAll" Visible="true" /&gt;...&lt;/StandardButtons&gt;
-    ///   &lt;CustomButtons&gt;&lt;CustomButtonRenderer Name="..." Visible="true"&gt;...&lt;/CustomButtonRenderer&gt;...&lt;/CustomButtons&gt;
     ///   &lt;RowRenderers&gt;&lt;RowRenderer RowId="3" RowName="..." DataType="UInt32"&gt;&lt;SubfieldRenderer Name="Value"&gt;...&lt;/SubfieldRenderer&gt;&lt;/RowRenderer&gt;...&lt;/RowRenderers&gt;
     /// &lt;/TableRenderer&gt;
     /// </code>
@@ -19,11 +18,9 @@ namespace Wpf_AlveVan.TableExplorer.Rendering.Data
     {
         private const string XML_CLASS = "TableRenderer";
         private const string XML_MEMBER_STANDARD_BUTTONS = "StandardButtons";
-        private const string XML_MEMBER_CUSTOM_BUTTONS = "CustomButtons";
         private const string XML_MEMBER_ROW_RENDERERS = "RowRenderers";
 
         private List<Renderer_StandardButton> standardButtons_ = new List<Renderer_StandardButton>();
-        private List<Renderer_CustomButton> customButtons_ = new List<Renderer_CustomButton>();
         private SortedList<int, Renderer_Row> rowRenderers_ = new SortedList<int, Renderer_Row>();
 
         public List<Renderer_StandardButton> StandardButtons
@@ -77,7 +74,6 @@ namespace Wpf_AlveVan.TableExplorer.Rendering.Data
         public bool Load(string fileName)
         {
             standardButtons_.Clear();
-            customButtons_.Clear();
             rowRenderers_.Clear();
             try
             {
@@ -92,14 +88,6 @@ namespace Wpf_AlveVan.TableExplorer.Rendering.Data
                     if (button.Deserialize(element))
                     {
                         standardButtons_.Add(button);
-                    }
-                }
-                foreach (XElement element in ChildList(root, XML_MEMBER_CUSTOM_BUTTONS))
-                {
-                    Renderer_CustomButton button = new Renderer_CustomButton();
-                    if (button.Deserialize(element))
-                    {
-                        customButtons_.Add(button);
                     }
                 }
                 foreach (XElement element in ChildList(root, XML_MEMBER_ROW_RENDERERS))
@@ -129,11 +117,6 @@ namespace Wpf_AlveVan.TableExplorer.Rendering.Data
             {
                 standardButtons.Add(button.Serialize());
             }
-            XElement customButtons = new XElement(XML_MEMBER_CUSTOM_BUTTONS);
-            foreach (Renderer_CustomButton button in customButtons_)
-            {
-                customButtons.Add(button.Serialize());
-            }
             XElement rowRenderers = new XElement(XML_MEMBER_ROW_RENDERERS);
             foreach (Renderer_Row row in rowRenderers_.Values)
             {
@@ -141,7 +124,7 @@ namespace Wpf_AlveVan.TableExplorer.Rendering.Data
             }
             try
             {
-                new XDocument(new XElement(XML_CLASS, standardButtons, customButtons, rowRenderers)).Save(fileName);
+                new XDocument(new XElement(XML_CLASS, standardButtons, rowRenderers)).Save(fileName);
             }
             catch (Exception ex)
             {
