@@ -514,6 +514,10 @@ namespace RenriVex
                     
               foreach (var command in query)
                   {
+                      // Each command starts from no result and no value: one that sends nothing
+                      // is reported as failed.
+                      result = 0;
+                      readValue = null;
 
                       switch (command.RequestMode)
                       {
@@ -583,8 +587,9 @@ namespace RenriVex
 
                           case "write":
 
-                              // For converted write commands, readValue holds the hex form of the
-                              // value and is reported in the reply line.
+                              // readValue holds the value sent and reported in the reply line: for
+                              // converted write commands, the hex form of the value.
+                              readValue = cmdValue;
                               if (command.ToBeConverted == "yes")
                               {
                                   readValue = conversionTask.StringToHex(cmdValue);
@@ -594,18 +599,19 @@ namespace RenriVex
                               {
                                   case "03":
 
-                                      result = nlChannel_.NL_Write(command.Address, cmdValue, int.Parse(command.Lenght), ZVEIOBJECTSLIBLib.enCeInternalDevice.enEEPROMCEPrivate_0x03);
+                                      result = nlChannel_.NL_Write(command.Address, readValue, int.Parse(command.Lenght), ZVEIOBJECTSLIBLib.enCeInternalDevice.enEEPROMCEPrivate_0x03);
                                       break;
                                   // On device 11, FixedParameter "yes" sends the database
                                   // Parameter instead of the value from the command file.
                                   case "11":
                                       if (command.FixedParameter == "yes")
                                       {
-                                          result = nlChannel_.NL_Write(command.Address, command.Parameter, int.Parse(command.Lenght), ZVEIOBJECTSLIBLib.enCeInternalDevice.enCEOptical);
+                                          readValue = command.Parameter;
+                                          result = nlChannel_.NL_Write(command.Address, readValue, int.Parse(command.Lenght), ZVEIOBJECTSLIBLib.enCeInternalDevice.enCEOptical);
                                       }
                                       else
                                       {
-                                          result = nlChannel_.NL_Write(command.Address, cmdValue, int.Parse(command.Lenght), ZVEIOBJECTSLIBLib.enCeInternalDevice.enCEOptical);
+                                          result = nlChannel_.NL_Write(command.Address, readValue, int.Parse(command.Lenght), ZVEIOBJECTSLIBLib.enCeInternalDevice.enCEOptical);
                                       }
                                       break;
                                   case "12":
@@ -629,11 +635,7 @@ namespace RenriVex
                                       {
                                           // A Parameter stored in the database takes precedence
                                           // over the value given in the command file.
-                                          if (command.Parameter == null)
-                                          {
-                                              readValue = cmdValue;
-                                          }
-                                          else
+                                          if (command.Parameter != null)
                                           {
                                               readValue = command.Parameter;
                                           }
