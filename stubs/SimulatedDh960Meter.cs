@@ -2,8 +2,18 @@
 // channel). No meter is attached here, so this managed class plays the meter: it keeps its own
 // memory of table rows (bytes per table id and row id, set by the caller or by writes) and answers
 // the requests of DevLib's Dh960ZveiAdapter from it, in the encoding written down in the header of
-// Dh960ZveiAdapter: "R" reads a row, "W" writes one, "S" asks for the serial number. A row it does
-// not hold, or a length that differs from the row's, is refused with enErrCode_Nack.
+// Dh960ZveiAdapter: "R" reads a row, "W" writes one, "S" asks for the serial number, "D" is a
+// firmware packet. A row it does not hold, or a length that differs from the row's, is refused with
+// enErrCode_Nack. It answers only requests addressed to its Address or to the empty address.
+//
+// Firmware download, as MeterLib's DevLibDownloader and NetworkDownloadMeterInfo drive it: the meter
+// holds the download rows of table 28 (GeneratedLib's MeterTab028 layout) from the start. A write of
+// FRCW (control word) starts a load (FRCW = IN_PROGRESS) and empties the packet flags; a write of
+// the abort word 1234 ends it instead (FRCW = 0). While a load is in progress, packet i, up to the
+// last packet index written in FRFPN, is taken and flagged as received in the block status rows
+// PSSTT_1..4 (packet i: byte 31 - (i % 256) / 8, bit i % 8 of row PSSTT_1 + i / 256); other packets
+// are refused. Once every packet is flagged, FRCW adds RECEIVED_ALL and SWITCH_READY (no digest is
+// checked); a SWOT write then adds SWITCH_NOW and SWITCH_DONE.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -24,13 +34,41 @@ namespace Stubs
         /// </summary>
         private const int HEADER_LEN = 8;
 
+        /// <summary>
+        /// Table 28 and its download rows, with their lengths in bytes.
+        /// </summary>
+        private const int DOWNLOAD_TABLE = 28;
+        private const int SWOT_ROW = 1, FRAD_ROW = 2, FRCW_ROW = 3, FRFPN_ROW = 4, PSSTT_1_ROW = 5, PSSTT_ROWS = 4;
+        private const int PSSTT_LEN = 32;
+
+        /// <summary>
+        /// FRCW flags, as DownloadManager reads them, and the word that aborts a load.
+        /// </summary>
+        private const int FRCW_IN_PROGRESS = 1, FRCW_RECEIVED_ALL = 2, FRCW_SWITCH_READY = 8, FRCW_SWITCH_DONE = 0x10, FRCW_SWITCH_NOW = 0x40;
+        private const string ABORT_LOAD = "1234";
+
         protected readonly Dictionary<int, byte[]> rows_ = new Dictionary<int, byte[]>();
         protected volatile bool sessionIsOpen_;
 
         public SimulatedDh960Meter()
         {
             SerialNumber = "";
+            Address = "000000000000";
+            SetRow(DOWNLOAD_TABLE, SWOT_ROW, new byte[6]);
+            SetRow(DOWNLOAD_TABLE, FRAD_ROW, new byte[16]);
+            SetRow(DOWNLOAD_TABLE, FRCW_ROW, new byte[2]);
+            SetRow(DOWNLOAD_TABLE, FRFPN_ROW, new byte[2]);
+            for (int i = 0; i < PSSTT_ROWS; i++)
+            {
+                SetRow(DOWNLOAD_TABLE, PSSTT_1_ROW + i, new byte[PSSTT_LEN]);
+            }
         }
+
+        /// <summary>
+        /// The meter's own address as hex text (six zero bytes unless set, as a new meter proxy's
+        /// AbsoluteAddress).
+        /// </summary>
+        public string Address { get; set; }
 
         /// <summary>
         /// What the meter answers to a serial number request.
@@ -84,13 +122,24 @@ namespace Stubs
             {
                 return enErrCode.enErrCode_ConnectionNotOpen;
             }
+            int addressLen = 2 * int.Parse(requestData.Substring(0, 2), NumberStyles.HexNumber);
+            string address = requestData.Substring(2, addressLen);
+            if (address.Length > 0 && !string.Equals(address, Address, StringComparison.OrdinalIgnoreCase))
+            {
+                return enErrCode.enErrCode_Timeout;
+            }
+            requestData = requestData.Substring(2 + addressLen);
             if (requestId == "S")
             {
                 replyId = "S";
                 replyData = SerialNumber;
                 return enErrCode.enErrCode_Ok;
             }
-            if ((requestId != "R" && requestId != "W") || requestData == null || requestData.Length < HEADER_LEN)
+            if (requestId == "D")
+            {
+                return TakePacket(requestData, ref replyId, ref replyData);
+            }
+            if ((requestId != "R" && requestId != "W") || requestData.Length < HEADER_LEN)
             {
                 return enErrCode.enErrCode_InvalidParameter;
             }
@@ -114,6 +163,10 @@ namespace Stubs
                     for (int i = 0; i < byteLen; i++)
                     {
                         row[i] = byte.Parse(requestData.Substring(HEADER_LEN + 2 * i, 2), NumberStyles.HexNumber);
+                    }
+                    if (tableId == DOWNLOAD_TABLE)
+                    {
+                        TakeDownloadWrite(rowId, row);
                     }
                 }
                 replyId = requestId;
@@ -145,6 +198,89 @@ namespace Stubs
         public void DisableMultiPacketMode()
         {
             throw new NotSupportedException("The simulated meter has no multi-packet mode.");
+        }
+
+        /// <summary>
+        /// Steps the load on a write of FRCW or SWOT, as the header comment says. Called with rows_
+        /// locked.
+        /// </summary>
+        private void TakeDownloadWrite(int rowId, byte[] row)
+        {
+            if (rowId == FRCW_ROW)
+            {
+                bool abort = ToHex(row) == ABORT_LOAD;
+                for (int i = 0; i < PSSTT_ROWS; i++)
+                {
+                    Array.Clear(rows_[Key(DOWNLOAD_TABLE, PSSTT_1_ROW + i)], 0, PSSTT_LEN);
+                }
+                SetFrcw(abort ? 0 : FRCW_IN_PROGRESS);
+            }
+            else if (rowId == SWOT_ROW && (Frcw() & FRCW_SWITCH_READY) != 0)
+            {
+                SetFrcw(Frcw() | FRCW_SWITCH_NOW | FRCW_SWITCH_DONE);
+            }
+        }
+
+        /// <summary>
+        /// Takes packet IIII of a load in progress and flags it; refuses it (enErrCode_Nack) when no
+        /// load is in progress or the index is past FRFPN.
+        /// </summary>
+        private enErrCode TakePacket(string requestData, ref object replyId, ref object replyData)
+        {
+            int packetIndex = int.Parse(requestData.Substring(0, 4), NumberStyles.HexNumber);
+            lock (rows_)
+            {
+                int packetsCount = LittleEndian(rows_[Key(DOWNLOAD_TABLE, FRFPN_ROW)]) + 1;
+                if ((Frcw() & FRCW_IN_PROGRESS) == 0 || packetIndex >= packetsCount || packetIndex >= PSSTT_ROWS * 8 * PSSTT_LEN)
+                {
+                    return enErrCode.enErrCode_Nack;
+                }
+                SetPacketFlag(packetIndex);
+                int received = 0;
+                while (received < packetsCount && IsPacketFlagged(received))
+                {
+                    received++;
+                }
+                if (received == packetsCount)
+                {
+                    SetFrcw(Frcw() | FRCW_RECEIVED_ALL | FRCW_SWITCH_READY);
+                }
+            }
+            replyId = "D";
+            replyData = requestData.Substring(0, 4).ToUpperInvariant();
+            return enErrCode.enErrCode_Ok;
+        }
+
+        private void SetPacketFlag(int packetIndex)
+        {
+            int flag = packetIndex % (8 * PSSTT_LEN);
+            rows_[Key(DOWNLOAD_TABLE, PSSTT_1_ROW + packetIndex / (8 * PSSTT_LEN))][PSSTT_LEN - 1 - flag / 8] |= (byte)(1 << (flag % 8));
+        }
+
+        private bool IsPacketFlagged(int packetIndex)
+        {
+            int flag = packetIndex % (8 * PSSTT_LEN);
+            return (rows_[Key(DOWNLOAD_TABLE, PSSTT_1_ROW + packetIndex / (8 * PSSTT_LEN))][PSSTT_LEN - 1 - flag / 8] & (1 << (flag % 8))) != 0;
+        }
+
+        private int Frcw()
+        {
+            return LittleEndian(rows_[Key(DOWNLOAD_TABLE, FRCW_ROW)]);
+        }
+
+        private void SetFrcw(int frcw)
+        {
+            byte[] row = rows_[Key(DOWNLOAD_TABLE, FRCW_ROW)];
+            row[0] = (byte)frcw;
+            row[1] = (byte)(frcw >> 8);
+        }
+
+        /// <summary>
+        /// A 16-bit register as the meter rows hold numbers: low byte first.
+        /// </summary>
+        private static int LittleEndian(byte[] row)
+        {
+            return row[0] | (row[1] << 8);
         }
 
         private static int Key(int tableId, int rowId)

@@ -15,7 +15,10 @@ namespace DevLib.Dh960Protocol
     /// and the answers make the report.
     ///
     /// Encoding of the messages (this project's own). All data is hex text, two upper-case digits a
-    /// byte; TT is the table id, RR the row id, LLLL the row length in bytes (big-endian):
+    /// byte. Every request's data starts with the work order's target address: AA, its length in
+    /// bytes, then its AA bytes; only the meter of that address answers, and any meter answers an
+    /// empty address (AA = 00, as the serial number request sends). The rest of the data follows;
+    /// TT is the table id, RR the row id, LLLL the row length in bytes (big-endian):
     ///   read a row       request id "R", data TTRRLLLL
     ///   write a row      request id "W", data TTRRLLLL followed by the LLLL row bytes
     ///   serial number    request id "S", data empty (sent once after the session is opened)
@@ -26,7 +29,8 @@ namespace DevLib.Dh960Protocol
     ///                    read, or as stored after the write
     ///   serial number    id "S", data the serial number as plain text
     ///   download packet  id "D", data IIII of the packet taken
-    /// A meter that has no such row, or whose row has another length, answers enErrCode_Nack.
+    /// A meter that has no such row, or whose row has another length, answers enErrCode_Nack; a
+    /// request addressed to another meter is not answered (enErrCode_Timeout).
     /// </summary>
     public class Dh960ZveiAdapter : IDh960Adapter
     {
@@ -116,7 +120,7 @@ namespace DevLib.Dh960Protocol
                     DeviceChannel.OpenSession("", StartSpeed, SessionSpeed, 2000);
                     object replyId = "";
                     object replyData = "";
-                    enErrCode errCode = DeviceChannel.SendMessage(SERIAL_NUMBER_REQUEST, "", ref replyId, ref replyData);
+                    enErrCode errCode = DeviceChannel.SendMessage(SERIAL_NUMBER_REQUEST, EncodeAddress(new RawData(0)), ref replyId, ref replyData);
                     serialNumber_ = errCode == enErrCode.enErrCode_Ok ? replyData as string ?? "" : "";
                     isConnected_ = true;
                     SetStatus(enAdapterStatus.Connected);
@@ -237,7 +241,16 @@ namespace DevLib.Dh960Protocol
         }
 
         /// <summary>
-        /// Report result of a SendMessage return code.
+        /// The target address that starts a request's data, as described in the class comment.
+        /// </summary>
+        public static string EncodeAddress(RawData address)
+        {
+            return address.ByteLen.ToString("X2", CultureInfo.InvariantCulture) + address.HexString;
+        }
+
+        /// <summary>
+        /// Report result of a SendMessage return code: NotOk when the meter answered and refused,
+        /// CommFailed for the other link errors.
         /// </summary>
         public static Dh960Report.enReportResult ErrCode2Result(enErrCode errCode)
         {
@@ -246,6 +259,9 @@ namespace DevLib.Dh960Protocol
                 case enErrCode.enErrCode_Ok:
                     return Dh960Report.enReportResult.Ok;
                 case enErrCode.enErrCode_Nack:
+                case enErrCode.enErrCode_InvalidParameter:
+                case enErrCode.enErrCode_InvalidSerialNumber:
+                case enErrCode.enErrCode_AuthenticationFailed:
                     return Dh960Report.enReportResult.NotOk;
                 case enErrCode.enErrCode_Timeout:
                     return Dh960Report.enReportResult.TimedOut;
@@ -346,6 +362,7 @@ namespace DevLib.Dh960Protocol
                 string requestId;
                 string requestData;
                 workOrder.BuildMessage(index, out requestId, out requestData);
+                requestData = EncodeAddress(workOrder.TargetAddress) + requestData;
                 string replyId;
                 string replyData;
                 enErrCode errCode = Send(requestId, requestData, workOrder.CommSettings, out replyId, out replyData);

@@ -21,10 +21,10 @@ namespace RenriVex.Tests
         /// <summary>
         /// Parses the lines (reads at level 1, writes at level 2) and sends them as the command-file
         /// window does, to a simulated meter holding table 8 row 5 = 01 02 03, with a write level
-        /// of 1; each message gets the result of its report item.
+        /// of 1 unless given; each message gets the result of its report item.
         /// </summary>
         private static Dh960Report SendCommands(string[] lines, Dh960RawWorkOrder.enSecurityIncompatibleCmdAction action, bool stopOnError,
-                                                out RawMessageList list, out SimulatedDh960Meter meter)
+                                                out RawMessageList list, out SimulatedDh960Meter meter, GenericMeterProxy.enSecurityLevel writeLevel = Level1)
         {
             string file = Path.GetTempFileName();
             try
@@ -44,7 +44,7 @@ namespace RenriVex.Tests
             {
                 MessageList = list,
                 OverallReadSecurityLevel = Level1,
-                OverallWriteSecurityLevel = Level1,
+                OverallWriteSecurityLevel = writeLevel,
                 SecurityIncompatibleCmdAction = action,
                 StopOnError = stopOnError
             };
@@ -132,6 +132,13 @@ namespace RenriVex.Tests
                                   Dh960RawWorkOrder.enSecurityIncompatibleCmdAction.Skip, true, out list, out meter);
             Assert.Equal(Dh960Report.enReportResult.WorkOrderAborted, report.OverallResult);
             Assert.Equal(new[] { Dh960Report.enReportResult.NotOk, Dh960Report.enReportResult.None }, new[] { list[0].Result, list[1].Result });
+
+            // Go on: a write the meter refuses for its data length is NotOk, the lines after it are sent.
+            report = SendCommands(new[] { "R 08 05 0003", "W 08 05 0003 0A0B", "R 08 05 0003" },
+                                  Dh960RawWorkOrder.enSecurityIncompatibleCmdAction.Skip, false, out list, out meter, Level2);
+            Assert.Equal(Dh960Report.enReportResult.NotOk, report.OverallResult);
+            Assert.Equal(new[] { Dh960Report.enReportResult.Ok, Dh960Report.enReportResult.NotOk, Dh960Report.enReportResult.Ok },
+                         new[] { list[0].Result, list[1].Result, list[2].Result });
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using DevLib.Dh960Protocol;
 using DevLib.MeterProxyLib;
@@ -72,6 +73,69 @@ namespace RenriVex.Tests
 
             Assert.Equal(Dh960Report.enReportResult.NotOk, report.OverallResult);
             Assert.Equal(2, report.ItemList.Count);
+        }
+
+        [Fact]
+        public void Address_OnlyTheAddressedMeterAnswers()
+        {
+            SimulatedDh960Meter meter = new SimulatedDh960Meter() { Address = "0300000000A1" };
+            meter.SetRow(1, 80, new byte[4]);
+            MeterProxy proxy = ProxyOn(meter);
+
+            // A new proxy's address (six zero bytes) is another meter's.
+            Assert.Equal(Dh960Report.enReportResult.TimedOut, Run(proxy.Tab001.E_Pos_Current, Read).OverallResult);
+            proxy.AbsoluteAddress.HexString = "0300000000A1";
+            Assert.True(Run(proxy.Tab001.E_Pos_Current, Read).IsOk);
+        }
+
+        [Fact]
+        public void Download_MeterTakesPacketsOnceStartedAndStepsFrcwToSwitchDone()
+        {
+            SimulatedDh960Meter meter = new SimulatedDh960Meter();
+            MeterProxy proxy = ProxyOn(meter);
+            MeterTab028 tab = proxy.Tab028;
+            Func<MeterRow, GenericMeterProxy.enOperation, Dh960Report> step = (row, operation) =>
+            {
+                tab.ClearMarks();
+                return Run(row, operation);
+            };
+            Func<int> frcw = () =>
+            {
+                Assert.True(step(tab.FRCW, Read).IsOk);
+                return tab.FRCW.RawData.GetValue(0, 16);
+            };
+            List<int> sent = new List<int>();
+            Func<Dh960Report> sendPackets = () =>
+            {
+                Dh960BinDownloadWorkOrder wo = new Dh960BinDownloadWorkOrder() { Type = Dh960WorkOrder.enType.StreamDownload };
+                // Module of 9 bytes from offset 2 in packets of 4: two whole packets, the last byte stays.
+                wo.SetBinaryInfo(new byte[20], 2, 9, 4);
+                wo.PacketSent += (sender, e) => sent.Add(e.Index);
+                Dh960Report report;
+                Assert.True(proxy.CommunicationChannel.PostWorkOrder(wo));
+                wo.WaitCompletion(out report, 10000);
+                return report;
+            };
+
+            Assert.Equal(Dh960Report.enReportResult.NotOk, sendPackets().OverallResult);
+            tab.FRFPN.Value = 1;
+            Assert.True(step(tab.FRFPN, Write).IsOk);
+            tab.FRCW.RawData.HexString = "A55A";
+            Assert.True(step(tab.FRCW, Write).IsOk);
+            Assert.Equal(1, frcw());
+
+            Assert.True(sendPackets().IsOk);
+            Assert.Equal(new[] { 0, 1 }, sent);
+            Assert.Equal(0x0B, frcw());
+            Assert.True(step(tab.PSSTT_1, Read).IsOk);
+            Assert.Equal(3, tab.PSSTT_1.RawData.GetValue(248, 8));
+            Assert.True(step(tab.SWOT, Write).IsOk);
+            Assert.Equal(0x5B, frcw());
+
+            tab.FRCW.RawData.HexString = "1234";
+            Assert.True(step(tab.FRCW, Write).IsOk);
+            Assert.Equal(0, frcw());
+            Assert.Equal(new byte[32], meter.GetRow(28, 5));
         }
 
         [Fact]
