@@ -103,13 +103,22 @@ namespace RenriVex.Tests
             Assert.Equal(2, manager.ValbezaMeterDataList.Count);
             Assert.True(manager.GetKeys(new RawData("0300000000A1"), out RawData readKey, out RawData writeKey));
             Assert.Equal(newerKey, readKey.HexString);
+
+            // A second Synch lists a record new in the remote folder.
+            NewRecord("0300000000D4", READ_KEY, t0).SerializeData().Save(Path.Combine(remote, "0300000000D4.xml"));
+            manager.Synch();
+            Assert.Equal(3, manager.ValbezaMeterDataList.Count);
+            // With the remote folder missing, Synch serves the local records.
+            MeterDatabaseManager offline = new MeterDatabaseManager() { LocalPath = local, RemotePath = Path.Combine(tempDir_, "missing") };
+            offline.Synch();
+            Assert.True(offline.GetKeys(new RawData("0300000000D4"), out readKey, out writeKey));
         }
 
         [Fact]
         public void BenchDevice_SaveThenLoad_KeepsZveiChannelGroupAndNetworkPath()
         {
-            // TestBench.Load reports progress through the WPF dispatcher, so the bench's device
-            // element (what TestBench.Save writes per device and Load parses) is round-tripped here.
+            // TestBench.Load reports progress through the WPF dispatcher, so a new bench takes the
+            // device and is saved, and the device element it wrote (what Load parses) is read back.
             ValbezaMeter meter = new ValbezaMeter()
             {
                 FriendlyName = "Meter 1",
@@ -121,10 +130,13 @@ namespace RenriVex.Tests
             meter.NetworkPath.RepeaterChain = new List<ValbezaMeter> { new ValbezaMeter() { Index = 1, Aca = new RawData("030000000011") } };
             string file = Path.Combine(tempDir_, "bench.xml");
 
+            TestBench bench = new TestBench();
+            bench.DeviceList.Add(meter);
+
             // No SerialNumber and no EmulatorSerialPort: both are written empty.
-            meter.SerializeToXml().Save(file);
+            Assert.True(bench.Save(file));
             ValbezaMeter loaded = new ValbezaMeter();
-            loaded.DeserializeFromXml(XElement.Load(file));
+            loaded.DeserializeFromXml(Assert.Single(XElement.Load(file).Element("Devices").Elements()));
 
             Assert.Equal("Meter 1", loaded.FriendlyName);
             Assert.Equal("0300000000A1", loaded.Aca.HexString);

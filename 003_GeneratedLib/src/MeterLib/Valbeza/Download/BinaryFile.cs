@@ -131,8 +131,8 @@ namespace MeterLib.Valbeza.Download
                     return false;
                 }
 
-                // The first 60 header bytes are ASCII text padded with NULs. The trailing NULs are
-                // trimmed.
+                // The header bytes before the header type are ASCII text padded with NULs. The
+                // trailing NULs are trimmed.
                 this.fileInfo_ = Encoding.ASCII.GetString(binFileContent, 0, INFO_LEN);
                 this.fileInfo_ = this.fileInfo_.TrimEnd('\0');
    
@@ -332,7 +332,7 @@ namespace MeterLib.Valbeza.Download
 
         #region Internal Definition 
 
-        protected const int INFO_LEN = 60;
+        protected const int INFO_LEN = (int)enHeaderFieldOffset.HeaderType;
         /// <summary>
         /// Files shorter than this are rejected, so the fixed offsets below are always inside the
         /// header.

@@ -348,6 +348,10 @@ namespace MeterLib.Valbeza.Download
                 // Cancels the abort so the notices after the try run and waiters are released.
                 Thread.ResetAbort();
                 downloadStatus = enStatus.DownloadAborted;
+                if (thisPtr.moduleInProgress_ != null && thisPtr.moduleInProgress_.Status == ModuleInfo.enStatus.DownloadInProgress)
+                {
+                    thisPtr.moduleInProgress_.Status = ModuleInfo.enStatus.DownloadAborted;
+                }
                 if (thisPtr.DownloadAborted != null)
                 {
                     System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>

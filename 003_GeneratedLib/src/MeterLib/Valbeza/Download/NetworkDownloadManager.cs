@@ -154,12 +154,14 @@ namespace MeterLib.Valbeza.Download
           foreach (ModuleInfo m in thiz.File.ModulesByExecutionOrder)
           {
             moduleDownloadResult                                       = thiz.DownloadModule(m);
+            m.Status                                                   = moduleDownloadResult == enModuleDownloadResult.Failed ? ModuleInfo.enStatus.DownloadFailed : ModuleInfo.enStatus.DownloadComplete;
             if (moduleDownloadResult == enModuleDownloadResult.Failed) break;
           }
         }
         else
         {
           moduleDownloadResult                                         = thiz.DownloadModule(thiz.currentModule_);
+          thiz.currentModule_.Status                                   = moduleDownloadResult == enModuleDownloadResult.Failed ? ModuleInfo.enStatus.DownloadFailed : ModuleInfo.enStatus.DownloadComplete;
         }
         
         if (moduleDownloadResult != enModuleDownloadResult.Failed)
@@ -176,6 +178,8 @@ namespace MeterLib.Valbeza.Download
       catch(System.Threading.ThreadAbortException atex)
       {
         Console.WriteLine("NetworkDownload ThreadAbortException " + atex.Message);
+        // Cancels the abort so the lines after the catch run and CompletionEvent is set.
+        Thread.ResetAbort();
         thiz.SetStatus(enStatus.DownloadAborted);
         if (thiz.DownloadAborted != null) System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {thiz.DownloadAborted(thiz, new EventArgs());}));
       }

@@ -23,7 +23,7 @@ namespace MeterLib.Valbeza.TestBenchLib
         public event EventHandler Cleared;
         public event EventHandler LoadError;
 
-        public List<BaseDeviceDescriptor> DeviceList { get; private set; }
+        public List<BaseDeviceDescriptor> DeviceList { get; private set; } = new List<BaseDeviceDescriptor>();
         public string FileName { get; private set; }
         public List<BaseChannelDescriptor> ChannelList { get; private set; }
 
@@ -76,7 +76,6 @@ namespace MeterLib.Valbeza.TestBenchLib
             XElement xmlNode = new XElement(NAME);
             XElement nodeDevices = new XElement(NODENAME_DEVICES);
 
-            // DeviceList is null until something is loaded, so this needs a prior Load.
             foreach (BaseDeviceDescriptor d in DeviceList)
             {
                 nodeDevices.Add(d.SerializeToXml());
@@ -177,7 +176,6 @@ namespace MeterLib.Valbeza.TestBenchLib
         #endregion
         public void Clear()
         {
-            // Clear throws if nothing was ever loaded, because DeviceList is still null.
             DeviceList.Clear();
             FileName = null;
             if (Cleared != null)

@@ -45,41 +45,34 @@ namespace MeterLib.Valbeza.NET.MeterDatabase
         public void StartRemoteWatcher()
         {
             if (!IsConnectedToRemoteDb) { return; }
-            // The watcher exists only if the remote folder was reachable at start; it watches
-            // every file there, not only meter data names.
-            watcher_ = new FileSystemWatcher(remotePath_);
+            // The watcher exists only if the remote folder was reachable at start; it watches the
+            // *.xml names there and the handlers skip those that are not meter data names.
+            watcher_ = new FileSystemWatcher(remotePath_, "*.xml");
             watcher_.Deleted += new FileSystemEventHandler(watcher__Deleted);
             watcher_.Created += new FileSystemEventHandler(watcher__Created);
-            watcher_.Changed += new FileSystemEventHandler(watcher__Changed);
+            watcher_.Changed += new FileSystemEventHandler(watcher__Created);
             watcher_.EnableRaisingEvents = true;
         }
 
         /// <summary>
-        /// Assumes the changed file is already in the list under its file name; an unknown name
-        /// throws.
+        /// Handles Created and Changed alike: the record is copied down and added or replaced
+        /// under its file name.
         /// </summary>
-        void watcher__Changed(object sender, FileSystemEventArgs e)
-        {
-            CopyFileToLocalPath(e.Name);
-            valbezaMeterDataList_[e.Name].LoadValbezaMeterData(Path.Combine(localPath_, e.Name));
-
-            NotifyPropertyChanged("ValbezaMeterDataList");
-        }
-
         void watcher__Created(object sender, FileSystemEventArgs e)
         {
+            if (!IsValidValbezaMeterData(e.Name)) { return; }
             CopyFileToLocalPath(e.Name);
 
             // Strips the four-character ".xml" extension to get the Aca hex, e.g.
             // "0A1B2C3D4E5F.xml" gives "0A1B2C3D4E5F".
             string hex = e.Name.Remove(e.Name.Length - 4);
-            // Add throws if the name is already a key.
-            valbezaMeterDataList_.Add(e.Name, LoadMeterData(hex));
+            valbezaMeterDataList_[e.Name] = LoadMeterData(hex);
             NotifyPropertyChanged("ValbezaMeterDataList");
         }
 
         void watcher__Deleted(object sender, FileSystemEventArgs e)
         {
+            if (!IsValidValbezaMeterData(e.Name)) { return; }
             // Removes the local copy and its list entry, so a remote deletion propagates down.
             DeleteLocalFile(e.Name);
             NotifyPropertyChanged("ValbezaMeterDataList");
@@ -88,8 +81,8 @@ namespace MeterLib.Valbeza.NET.MeterDatabase
 
         #region keeping the local and remote directories synchronized
         /// <summary>
-        /// If the remote path is not active then this routine returns immediately. If the remote path
-        /// is active, then this routine performs these steps.
+        /// If the remote path is not active then this routine loads the local records and returns.
+        /// If the remote path is active, then this routine performs these steps.
         /// First it loads in three file name lists
         /// 1) list of all valid meter data files (*.xml) in the local path
         /// 2) list of all valid meter data files (*.xml) in the remote path
@@ -107,7 +100,7 @@ namespace MeterLib.Valbeza.NET.MeterDatabase
         /// </summary>
         public void Synch()
         {
-            if (!IsConnectedToRemoteDb) { return; }
+            if (!IsConnectedToRemoteDb) { Load(); return; }
             List<string> localMeterList = GetValidValbezaMeterDataFiles(localPath_);
             List<string> remoteMeterList = GetValidValbezaMeterDataFiles(remotePath_);
             List<string> trashCanDataList = GetValidValbezaMeterDataFiles(trashCanPath_);
@@ -152,8 +145,6 @@ namespace MeterLib.Valbeza.NET.MeterDatabase
                 }
             }
 
-            // Load uses Add on the existing list, so a name still held from earlier throws inside
-            // Load, which then returns false.
             Load(localMeterList);
         }
 
@@ -217,7 +208,7 @@ namespace MeterLib.Valbeza.NET.MeterDatabase
             {
                 return false;
             }
-            // Clears first so the Add calls in Load(list) do not hit existing keys.
+            // Clears first so only the records now on the local disk are listed.
             valbezaMeterDataList_.Clear();
             DirectoryInfo dir = new DirectoryInfo(localPath_);
             List<string> localMeterFiles = GetValidValbezaMeterDataFiles(localPath_);
@@ -233,7 +224,7 @@ namespace MeterLib.Valbeza.NET.MeterDatabase
                 {
                     // Drops ".xml" to get the Aca hex string used to load the meter data.
                     aca = dataFilleName.Remove(dataFilleName.Length - 4);
-                    valbezaMeterDataList_.Add(dataFilleName, LoadMeterData(aca));
+                    valbezaMeterDataList_[dataFilleName] = LoadMeterData(aca);
                 }
 
                 return true;
