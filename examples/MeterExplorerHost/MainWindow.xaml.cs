@@ -15,8 +15,8 @@ namespace MeterExplorerHost
     /// <summary>
     /// Does the host's part for MeterExplorerMainPage: a GeneratedLib MeterProxy whose channel is a
     /// Dh960ZveiAdapter over the simulated meter, panels for the Tables tab, the model folder for the
-    /// Models tab, and the two windows the page leaves to its host (command file, connection
-    /// settings).
+    /// Models tab, the answer to the page's heartbeat, and the two windows the page leaves to its
+    /// host (command file, connection settings).
     /// </summary>
     public partial class MainWindow : Window
     {
@@ -44,6 +44,8 @@ namespace MeterExplorerHost
             page_.TablePanelProvider = provider;
             page_.TableDefaultProvider = provider;
             page_.CustomViewMeterProxy = meterProxy_;
+            page_.OnHeartBeatRequest += page__OnHeartBeatRequest;
+            page_.HeartBeatEnabled = true;
             page_.ModelViewMeterProxy = modelProxy_;
             page_.DeviceTypeList = new List<DeviceDescriptor>() { new DeviceDescriptor() { Name = "DH960", Id = 960 } };
             page_.VersionDatabase = new HostVersionDb();
@@ -70,6 +72,17 @@ namespace MeterExplorerHost
                 }
             }
             meter_.SerialNumber = "SIM960000001";
+        }
+
+        /// <summary>
+        /// Answers the page's heartbeat with a one-row read of the meter serial number; the order
+        /// is posted and not waited for, since this runs on the UI thread.
+        /// </summary>
+        private void page__OnHeartBeatRequest(object sender, EventArgs e)
+        {
+            meterProxy_.Tab008.ClearMarks();
+            meterProxy_.Tab008.MSN.SetOperationMark(GenericMeterProxy.enOperation.Read, true);
+            meterProxy_.Tab008.MSN.DoOperation(GenericMeterProxy.enOperation.Read);
         }
 
         private void mnuCommandFile__Click(object sender, RoutedEventArgs e)

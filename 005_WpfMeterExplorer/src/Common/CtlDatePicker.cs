@@ -24,6 +24,8 @@ namespace Wpf_MeterExplorer.Common
         public CtlDatePicker()
         {
             InitializeComponent();
+            // The day panel is shown first; the other three start collapsed in the markup.
+            SelectPanel(daySelector_);
         }
 
         private void btnPrev__Click(object sender, RoutedEventArgs e)
@@ -39,6 +41,10 @@ namespace Wpf_MeterExplorer.Common
         private void monthSelector__MonthSelection(object sender, EventArgs e)
         {
             selectionMode_ = enSelectionMode.Day;
+            // The day is clamped to the new month length, as in the year handler.
+            selectedDate_ = new DateTime(selectedDate_.Year, monthSelector_.Month, Math.Min(selectedDate_.Day, DateTime.DaysInMonth(selectedDate_.Year, monthSelector_.Month)));
+            daySelector_.SelectedDate = selectedDate_;
+            SelectPanel(daySelector_);
             Update();
         }
 
@@ -48,12 +54,14 @@ namespace Wpf_MeterExplorer.Common
             // The day is clamped to the new month length. For example, 29 Feb 2024 moved to 2023
             // becomes 28 Feb 2023.
             selectedDate_ = new DateTime(yearSelector_.Year, selectedDate_.Month, Math.Min(selectedDate_.Day, DateTime.DaysInMonth(yearSelector_.Year, selectedDate_.Month)));
+            SelectPanel(monthSelector_);
             Update();
         }
 
         private void decadeSelector__DecadeSelection(object sender, EventArgs e)
         {
             // Shows the years of the clicked decade.
+            selectionMode_ = enSelectionMode.Year;
             yearSelector_.Year = decadeSelector_.InitialYear;
             SelectPanel(yearSelector_);
             Update();
@@ -61,11 +69,15 @@ namespace Wpf_MeterExplorer.Common
 
         private void title__MouseDown(object sender, MouseButtonEventArgs e)
         {
-            // In generic calendar mode, clicks on the title do nothing.
-            if (displayGenericCalendar_)
+            // In generic calendar mode, and in decade mode that has no coarser view, clicks on the
+            // title do nothing.
+            if (displayGenericCalendar_ || selectionMode_ == enSelectionMode.Decade)
                 return;
-            UpdateButtons();
-            UpdateTitle();
+            // One mode coarser; the panels sit in itemList_ in the order of the modes.
+            selectionMode_++;
+            UpdatePanels();
+            SelectPanel(itemList_.Children[(int)selectionMode_]);
+            Update();
         }
 
         private void daySelector__SelectionChanged(object sender, EventArgs e)

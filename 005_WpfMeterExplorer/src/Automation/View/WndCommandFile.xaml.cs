@@ -26,8 +26,10 @@ namespace Wpf_MeterExplorer.Automation.View
         public WndCommandFile(WindowSettings settings)
         {
             Settings = settings;
-            InitializeComponent();
+            // The command is made first: the markup binds the Send button to it in
+            // InitializeComponent.
             InitializeCommands();
+            InitializeComponent();
 
             // Watches ItemsSource so the columns are refitted whenever a new list is bound.
             DependencyPropertyDescriptor descriptor = DependencyPropertyDescriptor.FromProperty(ItemsControl.ItemsSourceProperty, typeof(ListView));
