@@ -8,12 +8,15 @@ using Wpf_AlveVan.SerialPortsEnum.ModelView;
 namespace Wpf_AlveVan.SerialPortsEnum.View
 {
     /// <summary>
-    /// Lists the serial ports a SerialPortsWatcher finds, in port number order, and lets the user
+    /// Lists the serial ports the SerialPortsWatcher finds, in port number order, and lets the user
     /// pick one.
     /// </summary>
     public partial class CtlSerialPortList : UserControl
     {
-        protected SerialPortsWatcher watcher_ = new SerialPortsWatcher();
+        /// <summary>
+        /// Shared by every list, since the watcher's thread is static and fills one watcher only.
+        /// </summary>
+        protected static SerialPortsWatcher watcher_ = new SerialPortsWatcher();
 
         public CtlSerialPortList()
         {
@@ -22,19 +25,35 @@ namespace Wpf_AlveVan.SerialPortsEnum.View
             // The watcher posts its updates through this dispatcher when no WPF application runs.
             watcher_.Dispatcher = Dispatcher;
 
+            // The lists share the watcher's default view, so its sort is added once.
             ICollectionView view = CollectionViewSource.GetDefaultView(watcher_);
-            view.SortDescriptions.Add(new SortDescription("SortableName", ListSortDirection.Ascending));
+            if (view.SortDescriptions.Count == 0)
+            {
+                view.SortDescriptions.Add(new SortDescription("SortableName", ListSortDirection.Ascending));
+            }
             portList_.ItemsSource = view;
         }
 
         /// <summary>
-        /// Sets the watcher's seek mode and starts its thread if it is not running. With
-        /// selectAvailablePorts only the ports found in the last scan can be selected.
+        /// Sets the watcher's seek mode and starts its thread if it is not running; None stops the
+        /// thread. With selectAvailablePorts only the ports found in the last scan can be selected.
+        /// Callable from any thread (a host's finalizer stops the seeker from the garbage
+        /// collector's): the style is set only on the control's own thread.
         /// </summary>
         public void StartDeviceSeeker(bool selectAvailablePorts, enSeekMode seekMode)
         {
-            portList_.ItemContainerStyle = selectAvailablePorts ? (Style)FindResource("availablePortStyle") : null;
-            watcher_.StartDeviceSeeker(seekMode);
+            if (Dispatcher.CheckAccess())
+            {
+                portList_.ItemContainerStyle = selectAvailablePorts ? (Style)FindResource("availablePortStyle") : null;
+            }
+            if (seekMode == enSeekMode.None)
+            {
+                watcher_.StopDeviceSeeker();
+            }
+            else
+            {
+                watcher_.StartDeviceSeeker(seekMode);
+            }
         }
 
         public enSeekMode SeekMode
