@@ -52,6 +52,7 @@ namespace Wpf_MeterExplorer
         {
             InitializeComponent();
             deviceInfo_.DeviceTypeSelection += new EventHandler(deviceInfo__DeviceTypeSelection);
+            navigatorToolBar_.CurrentItemChanged += new EventHandler(navigatorToolBar__CurrentItemChanged);
             UpdateDevice();
             colForms_.DataContext = this;
             colModels_.DataContext = this;
@@ -675,6 +676,15 @@ namespace Wpf_MeterExplorer
                 MeterExplorerMainPage explorer = sender as MeterExplorerMainPage;
                 explorer.SelectedTablePanel = e.OldValue as HistoryItem;
             }
+        }
+
+        /// <summary>
+        /// Back or Forward selects the navigator's current item in the list, which shows it; pushing
+        /// the current item again adds nothing to the history.
+        /// </summary>
+        private void navigatorToolBar__CurrentItemChanged(object sender, EventArgs e)
+        {
+            SelectedTablePanel = navigatorToolBar_.CurrentItem;
         }
 
         /// <summary>

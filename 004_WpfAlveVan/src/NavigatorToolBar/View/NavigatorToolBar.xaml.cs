@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -7,11 +9,16 @@ namespace Wpf_AlveVan.NavigatorToolBar.View
 {
     /// <summary>
     /// Browser-like back/forward bar over a HistoryNavigatorManager; the host pushes each place the
-    /// user visits with AddNewItem.
+    /// user visits with AddNewItem, and shows CurrentItem when CurrentItemChanged is raised.
     /// </summary>
     public partial class NavigatorToolBar : UserControl
     {
         protected HistoryNavigatorManager navigatorManager_ = new HistoryNavigatorManager();
+
+        /// <summary>
+        /// Raised when Back or Forward makes another entry current; AddNewItem does not raise it.
+        /// </summary>
+        public event EventHandler CurrentItemChanged;
 
         public NavigatorToolBar()
         {
@@ -19,6 +26,12 @@ namespace Wpf_AlveVan.NavigatorToolBar.View
 
             DataContext = navigatorManager_;
             btnBack_.Command = new Command_MoveBack(navigatorManager_);
+            navigatorManager_.PropertyChanged += new PropertyChangedEventHandler(navigatorManager__PropertyChanged);
+        }
+
+        public HistoryItem CurrentItem
+        {
+            get { return navigatorManager_.CurrentItem; }
         }
 
         public void AddNewItem(HistoryItem historyItem)
@@ -29,6 +42,17 @@ namespace Wpf_AlveVan.NavigatorToolBar.View
         private void btnForward__Click(object sender, RoutedEventArgs e)
         {
             navigatorManager_.MoveForward();
+        }
+
+        /// <summary>
+        /// The manager raises CurrentItem only from its Move methods.
+        /// </summary>
+        private void navigatorManager__PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "CurrentItem" && CurrentItemChanged != null)
+            {
+                CurrentItemChanged(this, new EventArgs());
+            }
         }
     }
 }
