@@ -204,6 +204,7 @@ namespace Wpf_AlveVan.TableExplorer.Viewer
                     editor = new CtlRenderer_Boolean(row_, subfield);
                     break;
 
+                case enValueDataType.Byte:
                 case enValueDataType.VDT_INT32:
                 case enValueDataType.VDT_UINT16:
                 case enValueDataType.VDT_UINT32:

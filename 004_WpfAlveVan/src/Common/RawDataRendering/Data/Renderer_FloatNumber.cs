@@ -273,14 +273,14 @@ namespace Wpf_AlveVan.Common.RawDataRendering.Data
 
         object IValueConverter.Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // Used when binding to a value that is already scaled; the divider is not applied
-            // here.
-            return FormatValue((float)Convert.ToDouble(value));
+            // The bound value is the raw one, scaled here as in FormatValue(RawData, SubField).
+            return FormatValue((float)Convert.ToDouble(value) / divider_);
         }
 
         object IValueConverter.ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return ParseValue((string)value);
+            // Back to the raw value, rounded as in ParseValue(string, SubField, ref RawData).
+            return Math.Round(ParseValue((string)value) * divider_);
         }
 
     }
