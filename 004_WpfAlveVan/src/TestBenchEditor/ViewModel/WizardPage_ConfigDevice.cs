@@ -104,7 +104,7 @@ namespace Wpf_AlveVan.TestBenchEditor.ViewModel
         internal void NotifyFinishPressed()
         {
             // With no channel picked, the meter keeps its default channel.
-            ValbezaMeter meter = new ValbezaMeter() { Group = GroupPicker.IsNewGroupSelected ? GroupPicker.NewGroup : GroupPicker.SelectedExistingGroup };
+            ValbezaMeter meter = new ValbezaMeter() { Group = GroupPicker.IsNewGroupSelected ? GroupPicker.NewGroup : GroupPicker.PickedExistingGroup };
             meter.Channel = ChannelPicker.SelectedChannel ?? meter.Channel;
             TestBench.DeviceList.Add(meter);
             if (OnFinish != null)

@@ -123,11 +123,31 @@ namespace Wpf_AlveVan.TestBenchEditor.ViewModel
             set;
         }
 
+        /// <summary>
+        /// The bench's own group listed under the picked name (the "" group is listed as
+        /// "Default"); null while no group is picked.
+        /// </summary>
+        public GroupInfo PickedExistingGroup
+        {
+            get
+            {
+                if (SelectedExistingGroup == null)
+                {
+                    return null;
+                }
+                return TestBench.DeviceList.First(device =>
+                    (device.Group.Name == "" ? "Default" : device.Group.Name) == SelectedExistingGroup.Name).Group;
+            }
+        }
+
+        /// <summary>
+        /// The new group, whose name the page's text box edits.
+        /// </summary>
         public GroupInfo NewGroup
         {
             get;
             set;
-        }
+        } = new GroupInfo();
 
         public bool IsNewGroupSelected
         {
