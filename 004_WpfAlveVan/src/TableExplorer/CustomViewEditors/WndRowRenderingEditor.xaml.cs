@@ -8,7 +8,8 @@ namespace Wpf_AlveVan.TableExplorer.CustomViewEditors
     /// <summary>
     /// Dialog that picks the renderers of one row: one for the whole value of a plain row, one
     /// per subfield of a structure. Every change is written into RowRenderer at once and
-    /// reported by RendererChanged; the caller undoes them on Cancel.
+    /// reported by RendererChanged, and OK writes what the editors hold (a pasted renderer raises
+    /// no change); the caller undoes them on Cancel.
     /// </summary>
     public partial class WndRowRenderingEditor : Window
     {
@@ -101,6 +102,18 @@ namespace Wpf_AlveVan.TableExplorer.CustomViewEditors
             {
                 return;
             }
+            StoreRenderers();
+            if (RendererChanged != null)
+            {
+                RendererChanged(this, new EventArgs());
+            }
+        }
+
+        /// <summary>
+        /// Writes the renderers the editors hold into RowRenderer.
+        /// </summary>
+        private void StoreRenderers()
+        {
             if (IsStruct)
             {
                 foreach (Renderer_Subfield renderer in subfieldGrid_.Renderers.Values)
@@ -112,14 +125,11 @@ namespace Wpf_AlveVan.TableExplorer.CustomViewEditors
             {
                 rowRenderer_.AddSubfieldRenderer(mainFieldEditor_.Renderer);
             }
-            if (RendererChanged != null)
-            {
-                RendererChanged(this, new EventArgs());
-            }
         }
 
         private void btnOk__Click(object sender, RoutedEventArgs e)
         {
+            StoreRenderers();
             DialogResult = true;
         }
     }
