@@ -45,18 +45,30 @@ namespace MeterLib.Valbeza.NET.MeterDatabase
         public void StartRemoteWatcher()
         {
             if (!IsConnectedToRemoteDb) { return; }
-            // The watcher exists only if the remote folder was reachable at start; it watches the
-            // *.xml names there and the handlers skip those that are not meter data names.
-            watcher_ = new FileSystemWatcher(remotePath_, "*.xml");
+            // The watcher exists only if the remote folder was reachable at start; it watches
+            // every file there, and the handlers skip those that are not meter data names.
+            watcher_ = new FileSystemWatcher(remotePath_);
             watcher_.Deleted += new FileSystemEventHandler(watcher__Deleted);
             watcher_.Created += new FileSystemEventHandler(watcher__Created);
-            watcher_.Changed += new FileSystemEventHandler(watcher__Created);
+            watcher_.Changed += new FileSystemEventHandler(watcher__Changed);
             watcher_.EnableRaisingEvents = true;
         }
 
         /// <summary>
-        /// Handles Created and Changed alike: the record is copied down and added or replaced
-        /// under its file name.
+        /// Reloads the changed record in place; a record not yet listed is taken as created.
+        /// </summary>
+        void watcher__Changed(object sender, FileSystemEventArgs e)
+        {
+            if (!IsValidValbezaMeterData(e.Name)) { return; }
+            if (!valbezaMeterDataList_.ContainsKey(e.Name)) { watcher__Created(sender, e); return; }
+            CopyFileToLocalPath(e.Name);
+            valbezaMeterDataList_[e.Name].LoadValbezaMeterData(Path.Combine(localPath_, e.Name));
+
+            NotifyPropertyChanged("ValbezaMeterDataList");
+        }
+
+        /// <summary>
+        /// Copies the record down and adds or replaces it under its file name.
         /// </summary>
         void watcher__Created(object sender, FileSystemEventArgs e)
         {
