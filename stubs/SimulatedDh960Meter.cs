@@ -4,7 +4,8 @@
 // the requests of DevLib's Dh960ZveiAdapter from it, in the encoding written down in the header of
 // Dh960ZveiAdapter: "R" reads a row, "W" writes one, "S" asks for the serial number, "D" is a
 // firmware packet. A row it does not hold, or a length that differs from the row's, is refused with
-// enErrCode_Nack. It answers only requests addressed to its Address or to the empty address.
+// enErrCode_Nack. It answers only requests addressed to its Address, to the empty address or to the
+// network's broadcast address 03FFFFFFFFFF (NetworkDownloadManager sends its packets there).
 //
 // Firmware download, as MeterLib's DevLibDownloader and NetworkDownloadMeterInfo drive it: the meter
 // holds the download rows of table 28 (GeneratedLib's MeterTab028 layout) from the start. A write of
@@ -46,6 +47,11 @@ namespace Stubs
         /// </summary>
         private const int FRCW_IN_PROGRESS = 1, FRCW_RECEIVED_ALL = 2, FRCW_SWITCH_READY = 8, FRCW_SWITCH_DONE = 0x10, FRCW_SWITCH_NOW = 0x40;
         private const string ABORT_LOAD = "1234";
+
+        /// <summary>
+        /// The network's broadcast address, taken as this meter's own.
+        /// </summary>
+        private const string BROADCAST_ADDRESS = "03FFFFFFFFFF";
 
         protected readonly Dictionary<int, byte[]> rows_ = new Dictionary<int, byte[]>();
         protected volatile bool sessionIsOpen_;
@@ -124,7 +130,8 @@ namespace Stubs
             }
             int addressLen = 2 * int.Parse(requestData.Substring(0, 2), NumberStyles.HexNumber);
             string address = requestData.Substring(2, addressLen);
-            if (address.Length > 0 && !string.Equals(address, Address, StringComparison.OrdinalIgnoreCase))
+            if (address.Length > 0 && !string.Equals(address, Address, StringComparison.OrdinalIgnoreCase) &&
+                !string.Equals(address, BROADCAST_ADDRESS, StringComparison.OrdinalIgnoreCase))
             {
                 return enErrCode.enErrCode_Timeout;
             }
