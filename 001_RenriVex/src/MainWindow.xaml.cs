@@ -34,8 +34,8 @@ namespace RenriVex
         public MainWindow()
         {
             InitializeComponent();
-            // Any failure here, whether reading the XML or a command file, is swallowed, so the
-            // window still opens; MeterList may then be null or only partly queued.
+            // Any failure here, whether reading the XML or a command file, is reported and the
+            // window still opens; MeterList may then be empty or only partly queued.
             try
             {
                 // The settings file is looked up in the current working directory, not the
@@ -75,7 +75,13 @@ namespace RenriVex
                 }      
             }
             catch (Exception ex)
-            { }
+            {
+                if (MeterList == null)
+                {
+                    MeterList = new ObservableCollection<meter>();
+                }
+                MessageBox.Show(ex.Message);
+            }
         }
 
        public ObservableCollection<meter> MeterList
@@ -155,8 +161,7 @@ namespace RenriVex
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            // Start and Stop affect only meters whose IsActivate is set; a null MeterList throws
-            // here because these handlers have no catch.
+            // Start and Stop affect only meters whose IsActivate is set.
             foreach (meter o in MeterList)
             {
                 if (o.IsActivate)
