@@ -82,13 +82,11 @@ namespace GeneratedLib.Valbeza.Meter
         {
             get
             {
-                return rawData_.GetValue(32, 32);
+                return unchecked((uint)rawData_.GetValue(32, 32));
             }
             set
             {
-                // The value goes through Convert.ToInt32, which throws OverflowException for
-                // values above int.MaxValue, even though they fit in the 32-bit field.
-                rawData_.SetValue(32, 32, Convert.ToInt32(value));
+                rawData_.SetValue(32, 32, unchecked((int)value));
                 NotifyPropertyChange("LastTime");
             }
         }
