@@ -46,8 +46,8 @@ namespace GeneratedLib.Valbeza.Meter
 		{
 			// The value is returned as long, so an unsigned 32-bit value up to 4294967295 is kept
 			// without turning negative.
-			get { return rawData_.GetValue(0, 32); }
-			set { rawData_.SetValue(0, 32,Convert.ToInt32(value));  NotifyPropertyChange("Value");  }
+			get { return (uint)rawData_.GetValue(0, 32); }
+			set { rawData_.SetValue(0, 32,unchecked((int)value));  NotifyPropertyChange("Value");  }
 		}
 
 		void rawData__PropertyChanged(object sender, PropertyChangedEventArgs e)
