@@ -49,10 +49,10 @@ namespace GeneratedLib.Valbeza.Meter
 
 		public long Value
 		{
-			get { return rawData_.GetValue(0, 32); }
-			// Convert.ToInt32 throws OverflowException for values above int.MaxValue, so only the
-			// lower half of the unsigned range can be written.
-			set { rawData_.SetValue(0, 32, Convert.ToInt32(value)); NotifyPropertyChange("Value"); }
+			get { return unchecked((uint)rawData_.GetValue(0, 32)); }
+			// The unchecked cast keeps the low 32 bits, so the whole unsigned range can be
+			// written.
+			set { rawData_.SetValue(0, 32, unchecked((int)value)); NotifyPropertyChange("Value"); }
 		}
 
 		void rawData__PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
