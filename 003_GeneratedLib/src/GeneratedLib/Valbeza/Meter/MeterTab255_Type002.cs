@@ -51,10 +51,10 @@ namespace GeneratedLib.Valbeza.Meter
 
 		public long Value
 		{
-			get { return rawData_.GetValue(0, 32); }
-			// Convert.ToInt32 throws OverflowException for values above int.MaxValue, so the top
-			// half of the unsigned range cannot be written through this setter.
-			set { rawData_.SetValue(0, 32, Convert.ToInt32(value)); NotifyPropertyChange("Value"); }
+			get { return unchecked((uint)rawData_.GetValue(0, 32)); }
+			// The unchecked cast keeps the low 32 bits, so the top half of the unsigned range can
+			// be written through this setter.
+			set { rawData_.SetValue(0, 32, unchecked((int)value)); NotifyPropertyChange("Value"); }
 		}
 
 		void rawData__PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
