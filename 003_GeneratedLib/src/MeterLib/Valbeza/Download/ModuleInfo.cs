@@ -129,14 +129,15 @@ namespace MeterLib.Valbeza.Download
         /// </summary>
         protected void NotifyPropertyChanged(String propertyName)
         {
-            // A handler removed between this check and the dispatched call still leaves
-            // PropertyChanged read at run time, which may then be null.
+            // A handler removed between this check and the dispatched call is seen at run time,
+            // where PropertyChanged is read again and skipped if it is then null.
             if (PropertyChanged != null && System.Windows.Application.Current != null)
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                     new Action(
                         () =>
                         {
-                            PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+                            if (PropertyChanged != null)
+                                PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
                         }
                     )
                 );
