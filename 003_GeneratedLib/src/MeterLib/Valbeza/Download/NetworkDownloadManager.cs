@@ -250,8 +250,9 @@ namespace MeterLib.Valbeza.Download
         }
         DevLib.Logger.LogServiceManager.Instance[this].Log(LOGGERATLLib.enLogLevel.enLL_WARNING, "DownloadModule", "Processing repeater chain " + RepeaterChain2String(repeaterChain));
         DevLib.Logger.LogServiceManager.Instance[this].Log(LOGGERATLLib.enLogLevel.enLL_WARNING, "DownloadModule", "Broadcasting all packets");
-        // Failed meters on this chain keep their status and are left out of verification.
-        foreach (NetworkDownloadMeterInfo info in GetMeters(repeaterChain).Where(x => x.Status != NetworkDownloadMeterInfo.enStatus.Failed))
+        // Only meters prepared for this module receive packets; the others, unselected or
+        // failed, keep their status and are left out of verification.
+        foreach (NetworkDownloadMeterInfo info in GetMeters(repeaterChain).Where(x => x.Status == NetworkDownloadMeterInfo.enStatus.ReadyForPackets))
         {
           info.Status                                              = NetworkDownloadMeterInfo.enStatus.ReceivePackets;
         }
