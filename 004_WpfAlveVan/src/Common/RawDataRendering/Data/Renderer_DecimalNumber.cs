@@ -230,7 +230,7 @@ namespace Wpf_AlveVan.Common.RawDataRendering.Data
 
             try
             {
-                val = double.Parse(value.ToString(), System.Globalization.NumberStyles.Float);
+                val = double.Parse(value.ToString(), System.Globalization.NumberStyles.Integer);
             }
             catch (Exception ex)
             {
