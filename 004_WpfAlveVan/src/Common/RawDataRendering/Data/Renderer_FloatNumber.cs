@@ -189,6 +189,10 @@ namespace Wpf_AlveVan.Common.RawDataRendering.Data
             // shows as "12.34".
             int iValue = value.GetValue( subfield.BitOffset, subfield.BitLen);
 
+            int shift = 32 - subfield.BitLen;
+            if (signed_ && shift > 0 && shift < 32)
+                iValue = (iValue << shift) >> shift;
+
             return FormatValue((float)iValue / divider_);
         }
 
