@@ -381,8 +381,6 @@ namespace Wpf_AlveVan.Common.RawDataRendering.Renderers
             {
                 ApplyMouseWheel(Renderer_PosixDate.enTimeHMS.Hour, Math.Sign(e.Delta), sender as TextBox);
                 e.Handled = true;
-                // Only the hour handler also clears the routed event after marking it handled.
-                e.RoutedEvent = null;
             }
         }
 
