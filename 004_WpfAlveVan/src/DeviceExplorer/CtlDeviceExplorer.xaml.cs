@@ -398,6 +398,7 @@ namespace Wpf_AlveVan.DeviceExplorer
         private bool InitializeZveiObjects()
         {
             ReleaseZveiObjects();
+            zveiAdapter_.DeviceChannel = null;
 
             deviceManager_ = new ZveiDeviceManagerClass();
 
