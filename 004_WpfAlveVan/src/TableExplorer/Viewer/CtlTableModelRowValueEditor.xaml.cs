@@ -136,6 +136,7 @@ namespace Wpf_AlveVan.TableExplorer.Viewer
                     //to build the editors
                     //
                     BuildEditors();
+                    SetRawDataToEditors(rawDataCopy_);
                 }
                 else
                 {
