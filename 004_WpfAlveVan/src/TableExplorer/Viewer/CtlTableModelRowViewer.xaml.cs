@@ -269,7 +269,8 @@ namespace Wpf_AlveVan.TableExplorer.Viewer
 
         private void ProcessBadReport(Dh960WorkOrder workOrder)
         {
-
+            MessageBox.Show(string.Format("The {0} of row 0x{1:X2} failed.", workOrder.Type, rowModel_.index),
+                            rowModel_.Name, MessageBoxButton.OK, MessageBoxImage.Error);
         }
 
         private void btnRead__Click(object sender, RoutedEventArgs e)
