@@ -187,11 +187,14 @@ namespace Wpf_AlveVan.TestBenchEditor.ViewModel
                     temp.Add (myChanView);
                 }
 
-                // If any exception occurs, Channels keeps its previous list and no notice is
-                // raised.
+                // If any exception occurs, Channels is set to an empty list so no channels from a
+                // previous bench remain.
                 Channels = temp;
             }
-            catch { }
+            catch
+            {
+                Channels = new List<DeviceChannelView>();
+            }
 
 
         }
