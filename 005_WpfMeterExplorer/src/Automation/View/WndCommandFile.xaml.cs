@@ -153,7 +153,9 @@ namespace Wpf_MeterExplorer.Automation.View
 
         private void ParseCommandFile(string fileName)
         {
-            if (string.IsNullOrEmpty(fileName))
+            // The list is not re-parsed while a send is running, because results are matched to
+            // rows by index.
+            if (string.IsNullOrEmpty(fileName) || SendInProgress)
                 return;
 
             // MeterProxy must be set before a file is loaded; each command is parsed with the
