@@ -114,9 +114,9 @@ namespace Wpf_MeterExplorer.Common
         {
             set
             {
-                // Throws ArgumentOutOfRangeException when the current day does not exist in the
-                // new month, e.g. day 31 with month 4.
-                selectedDate_ = new System.DateTime(selectedDate_.Year, value, selectedDate_.Day);
+                // The current day is clamped to the length of the new month, e.g. day 31 with
+                // month 4 becomes day 30.
+                selectedDate_ = new System.DateTime(selectedDate_.Year, value, System.Math.Min(selectedDate_.Day, System.DateTime.DaysInMonth(selectedDate_.Year, value)));
                 Update();
             }
             get
@@ -132,8 +132,8 @@ namespace Wpf_MeterExplorer.Common
         {
             set
             {
-                // Throws for 29 February when the new year is not a leap year.
-                selectedDate_ = new System.DateTime(value, selectedDate_.Month, selectedDate_.Day);
+                // 29 February becomes 28 February when the new year is not a leap year.
+                selectedDate_ = new System.DateTime(value, selectedDate_.Month, System.Math.Min(selectedDate_.Day, System.DateTime.DaysInMonth(value, selectedDate_.Month)));
                 Update();
             }
         }
