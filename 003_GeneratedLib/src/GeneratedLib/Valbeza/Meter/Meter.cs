@@ -68,8 +68,8 @@ namespace GeneratedLib.Valbeza.Meter
 
 		public long LastTime
 		{
-			get{return (long)rawData_.GetValue(32, 32);}
-			set {rawData_.SetValue(32, 32, Convert.ToInt32(value)); this.NotifyPropertyChange("LastTime");}
+			get{return unchecked((uint)rawData_.GetValue(32, 32));}
+			set {rawData_.SetValue(32, 32, unchecked((int)value)); this.NotifyPropertyChange("LastTime");}
 		}
 
 		public Int32 NumVal
@@ -137,8 +137,8 @@ namespace GeneratedLib.Valbeza.Meter
 		public Int64 Value
 		{
 			// The 32 raw bits are widened to long for the getter.
-			get{return (long)rawData_.GetValue(0, 32);}
-			set {rawData_.SetValue(0, 32, Convert.ToInt32(value)); this.NotifyPropertyChange("Value");}
+			get{return unchecked((uint)rawData_.GetValue(0, 32));}
+			set {rawData_.SetValue(0, 32, unchecked((int)value)); this.NotifyPropertyChange("Value");}
 		}
 
 		private void rawData__PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -237,8 +237,8 @@ namespace GeneratedLib.Valbeza.Meter
 
 		public Int64 Value
 		{
-			get{return (long)rawData_.GetValue(0, 32);}
-			set {rawData_.SetValue(0, 32, Convert.ToInt32(value)); this.NotifyPropertyChange("Value");}
+			get{return unchecked((uint)rawData_.GetValue(0, 32));}
+			set {rawData_.SetValue(0, 32, unchecked((int)value)); this.NotifyPropertyChange("Value");}
 		}
 
 		private void rawData__PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -633,8 +633,8 @@ namespace GeneratedLib.Valbeza.Meter
 
 		public Int64 Value
 		{
-			get{return (long)rawData_.GetValue(0, 32);}
-			set {rawData_.SetValue(0, 32, Convert.ToInt32(value)); this.NotifyPropertyChange("Value");}
+			get{return unchecked((uint)rawData_.GetValue(0, 32));}
+			set {rawData_.SetValue(0, 32, unchecked((int)value)); this.NotifyPropertyChange("Value");}
 		}
 
 		private void rawData__PropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -50,7 +50,7 @@ namespace GeneratedLib.Valbeza.Meter
 	    {
 		    get
 		    {
-			    return rawData_.GetValue(0, 32);
+			    return unchecked((uint)rawData_.GetValue(0, 32));
 
 		    }
 

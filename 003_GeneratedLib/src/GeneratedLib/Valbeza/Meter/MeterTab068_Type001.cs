@@ -94,8 +94,8 @@ namespace GeneratedLib.Valbeza.Meter
 
 		public long EG_TS
 		{
-			get { return rawData_.GetValue(88, 32); }
-			set { rawData_.SetValue(88, 32, Convert.ToInt32(value)); NotifyPropertyChange("EG_TS"); }
+			get { return unchecked((uint)rawData_.GetValue(88, 32)); }
+			set { rawData_.SetValue(88, 32, unchecked((int)value)); NotifyPropertyChange("EG_TS"); }
 		}
 
 		/// <summary>

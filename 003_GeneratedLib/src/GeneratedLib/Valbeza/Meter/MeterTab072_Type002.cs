@@ -43,8 +43,8 @@ namespace GeneratedLib.Valbeza.Meter
 
 		public Int64 Value
 		{
-			get{return (long)rawData_.GetValue(0, 32);}
-			set {rawData_.SetValue(0, 32, Convert.ToInt32(value)); this.NotifyPropertyChange("Value");}
+			get{return unchecked((uint)rawData_.GetValue(0, 32));}
+			set {rawData_.SetValue(0, 32, unchecked((int)value)); this.NotifyPropertyChange("Value");}
 		}
 
 		private void rawData__PropertyChanged(object sender, PropertyChangedEventArgs e)
