@@ -250,9 +250,9 @@ namespace RenriVex
             {
                 // Raises the event through the application dispatcher asynchronously, so setters
                 // can run on worker threads while bound UI controls still see the change on the UI
-                // thread; the handler is read again inside the lambda, after the null check.
+                // thread; the handler is checked again inside the lambda, when it runs.
                 Application.Current.Dispatcher.BeginInvoke(
-                    (Action)(() => PropertyChanged(this, new PropertyChangedEventArgs(propertyName))));
+                    (Action)(() => { if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs(propertyName)); }));
             }
         }
     }

@@ -114,7 +114,7 @@ namespace RenriVex
                 // Application.Current to exist, and handlers run later, not before the setter
                 // returns.
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
-            PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName))
+            { if (PropertyChanged != null) PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
             ));
             }
         }

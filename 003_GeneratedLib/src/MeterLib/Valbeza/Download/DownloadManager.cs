@@ -491,7 +491,8 @@ namespace MeterLib.Valbeza.Download
             {
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+                    if (PropertyChanged != null)
+                        PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
                 }));
             }
         }

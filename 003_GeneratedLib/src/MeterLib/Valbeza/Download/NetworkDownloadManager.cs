@@ -456,7 +456,7 @@ namespace MeterLib.Valbeza.Download
       // Events are marshalled to the WPF dispatcher, so Application.Current must exist while a
       // download runs.
       if (PropertyChanged != null)
-        System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));}));
+        System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {if (PropertyChanged != null) PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));}));
     }
     protected void NotifyReportUpdate()
     {

@@ -169,7 +169,8 @@ namespace MeterLib.Valbeza.TestBenchLib
             if (PropertyChanged != null)
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+                    if (PropertyChanged != null)
+                        PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 
                 }), new object[] { });
         }
