@@ -574,6 +574,8 @@ namespace Wpf_AlveVan.TableExplorer.Viewer
         }
         private void ProcessBadReport(Dh960WorkOrder workOrder)
         {
+            MessageBox.Show(string.Format("The {0} of table {1} failed.", workOrder.Type, model_.Name),
+                            model_.Name, MessageBoxButton.OK, MessageBoxImage.Error);
         }
         #endregion Work Order management
         #endregion Private Methods
