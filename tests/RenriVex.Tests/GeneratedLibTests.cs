@@ -38,6 +38,12 @@ namespace RenriVex.Tests
             date.Year_after = false;
             date.Month = 200;
             Assert.Equal("48FFFF", date.RawData.HexString);
+
+            // An unsigned 32-bit field takes and gives back values above int.MaxValue.
+            MeterTab255_Type002 heat = new MeterTab255_Type002();
+            heat.Value = 3000000000;
+            Assert.Equal("005ED0B2", heat.RawData.HexString);
+            Assert.Equal(3000000000, heat.Value);
         }
 
         [Fact]
