@@ -99,14 +99,15 @@ namespace RenriVex
 
         #endregion
         /// <summary>
-        /// Every command's can-execute is IsRunning, which is true until the worker connects.
+        /// Every command but Stop has IsRunning as its can-execute: true except while a connected
+        /// job runs. Stop can always be executed.
         /// </summary>
         public meter()
         {
             SelectCommandFile = new FlagProtocolCommandsHandler(o => SelectCommand(), o => IsRunning);
             SelectReplyFile = new FlagProtocolCommandsHandler(o => SelectReply(), o => IsRunning);
             StartThread = new FlagProtocolCommandsHandler(o => Start(), o => IsRunning);
-            StopThread = new FlagProtocolCommandsHandler(o => Stop(), o => IsRunning);
+            StopThread = new FlagProtocolCommandsHandler(o => Stop(), o => true);
         }
 
         #region Meter_Properties
@@ -292,8 +293,9 @@ namespace RenriVex
         /// <summary>
         /// Worker entry point, started by Start with this meter as the argument. It builds the COM
         /// objects on the worker thread, opens the session, then runs the command file. A
-        /// ThreadAbortException from Stop is caught below, so an abort ends the job without an
-        /// unhandled exception.
+        /// ThreadAbortException from Stop, or any other exception such as a port that can't be
+        /// opened, is caught below and ends the job as a failed connection without an unhandled
+        /// exception.
         /// </summary>
         public static void ValbezaProductionJob(Object o)
         {
@@ -352,9 +354,9 @@ namespace RenriVex
                     local.Meterstatus = (int)MeterWorkingStatus.connectionOk;
                     local.SerialNumber = local.genericDevice_.SerialNumberStr;
                     
-                // IsRunning returns _isWaiting and is the can-execute predicate of every button
-                // command. Clearing it once connected disables the buttons for the rest of the
-                // job. It is only cleared on a successful connection.
+                // IsRunning returns _isWaiting and is the can-execute predicate of the button
+                // commands but Stop. Clearing it once connected disables them for the rest of the
+                // job; it is set again when the job ends.
                 local._isWaiting = false;
                 local.ParseCommands(local.CmdFile,local.RepFile);
             }
@@ -368,7 +370,7 @@ namespace RenriVex
             
         }
 
-            catch (ThreadAbortException)
+            catch (Exception)
             {
                 local.Meterstatus = (int)MeterWorkingStatus.connectionFailed;
                 if (Dispatcher.CurrentDispatcher.Thread == Thread.CurrentThread)
@@ -377,6 +379,10 @@ namespace RenriVex
                             {
                                 Mouse.OverrideCursor = System.Windows.Input.Cursors.Arrow;
                             }));
+            }
+            finally
+            {
+                local._isWaiting = true;
             }
 
         }
@@ -455,8 +461,8 @@ namespace RenriVex
 
         /// <summary>
         /// Runs each line of the command file in order and appends one line per executed command to
-        /// the reply file. Any exception stops the remaining lines; it is only logged as a fatal
-        /// error and the command database is then not disposed.
+        /// the reply file. Any exception stops the remaining lines; it is logged as a fatal error,
+        /// the meter is marked as failed and the command database is then not disposed.
         /// </summary>
         private void ParseCommands(string _cmdfile,string _repFile)
         { 
@@ -680,6 +686,8 @@ namespace RenriVex
             catch (Exception ex)
             {
                 logClient_.Log(LOGGERATLLib.enLogLevel.enLL_FatalError, "Read", ex.Message, false);
+                Meterstatus = (int)MeterWorkingStatus.workFailure;
+                UpdateWorkList("Connection", (int)MeterWorkingStatus.workFailure, ex.Message);
             }
         }
         /// <summary>
