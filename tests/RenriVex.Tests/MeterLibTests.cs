@@ -135,6 +135,16 @@ namespace RenriVex.Tests
 
             // No SerialNumber and no EmulatorSerialPort: both are written empty.
             Assert.True(bench.Save(file));
+            // A file that is no bench XML, or a bench without Devices, fails to load, and Save()
+            // then leaves it as it was.
+            string bad = Path.Combine(tempDir_, "bad.xml");
+            foreach (string text in new[] { "not xml", "<TestBench />" })
+            {
+                File.WriteAllText(bad, text);
+                Assert.False(bench.Load(bad));
+                bench.Save();
+                Assert.Equal(text, File.ReadAllText(bad));
+            }
             ValbezaMeter loaded = new ValbezaMeter();
             loaded.DeserializeFromXml(Assert.Single(XElement.Load(file).Element("Devices").Elements()));
 

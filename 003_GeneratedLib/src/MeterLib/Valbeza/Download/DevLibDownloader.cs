@@ -291,8 +291,9 @@ namespace MeterLib.Valbeza.Download
         /// <summary>
         /// Polls the control word until every bit in successMask is set, which returns true. If
         /// every bit in failMask is set, it returns false with errorStatus. On a successful read
-        /// past the timeout, it returns false with ExpectedValueNotFound. Success is checked before
-        /// failure, so a word that matches both counts as success.
+        /// past the timeout, it returns false with ExpectedValueNotFound; when the timeout ends the
+        /// loop otherwise, it returns false with Timeout. Success is checked before failure, so a
+        /// word that matches both counts as success.
         /// </summary>
         public bool WaitFrcw(List<DownloadPhaseInfo> report, ushort successMask, ushort? failMask, long timeout, DownloadPhaseInfo.enPhase phaseId, ModuleInfo module, DownloadPhaseInfo.enStatus errorStatus)
         {
@@ -344,12 +345,10 @@ namespace MeterLib.Valbeza.Download
                     meterProxy_.CommunicationChannel.Disconnect();
                 }
             } while ((DateTime.Now - t0).TotalMilliseconds < timeout);
-            // If the loop ends only through failed reads, the phase is marked Timeout but the
-            // method returns true.
+            // The loop ended through failed reads, or its last sleep crossed the deadline.
             reportPhase.Status = DownloadPhaseInfo.enStatus.Timeout;
             reportPhase.EndTime = DateTime.Now;
-            // Returns true even though the phase status is Timeout.
-            return true;
+            return false;
         }
 
         private bool ReadFrcw()

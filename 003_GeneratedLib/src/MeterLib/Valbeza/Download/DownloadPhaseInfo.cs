@@ -69,15 +69,13 @@ namespace MeterLib.Valbeza.Download
             get { return status_ == enStatus.Success; }
         }
 
-        /// <summary>
-        /// Timeout and Nack are not counted as failures here, so a phase with either status reports
-        /// false for IsInProgress, IsSuccess and IsFail.
-        /// </summary>
         public bool IsFail
         {
             get
             {
-                return status_ == enStatus.SwitchFail ||
+                return status_ == enStatus.Timeout ||
+                    status_ == enStatus.Nack ||
+                    status_ == enStatus.SwitchFail ||
                     status_ == enStatus.DigestError ||
                     status_ == enStatus.ExpectedValueNotFound;
             }

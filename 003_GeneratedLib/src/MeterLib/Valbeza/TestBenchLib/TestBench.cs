@@ -29,7 +29,7 @@ namespace MeterLib.Valbeza.TestBenchLib
 
         /// <summary>
         /// Only an element named TestBench is read. Any other root is ignored, and the device list
-        /// stays as it was.
+        /// stays as it was. A parse failure is printed and thrown on to the caller.
         /// </summary>
         public virtual void DeserializeFromXml(XElement xmlNode)
         {
@@ -52,8 +52,8 @@ namespace MeterLib.Valbeza.TestBenchLib
                     CurrentDeviceIndex = idx++;
                     NotifyPropertyChanged("CurrentDeviceIndex");
 
-                    // If a device has no FriendlyName, an exception is thrown. The catch below
-                    // ends the whole load, and only the devices parsed so far are kept.
+                    // If a device has no FriendlyName, an exception is thrown. It ends the whole
+                    // load, and only the devices parsed so far are kept.
                     CurrentDeviceName = xeDevice.Attribute("FriendlyName").Value;
                     NotifyPropertyChanged("CurrentDeviceName");
 
@@ -67,7 +67,7 @@ namespace MeterLib.Valbeza.TestBenchLib
             catch (Exception x)
             {
                 Console.WriteLine("TestBench.DeserializeFromXml exception=" + x.Message);
-
+                throw;
             }
         }
 
@@ -127,6 +127,9 @@ namespace MeterLib.Valbeza.TestBenchLib
             }
             catch
             {
+                // As in LoaderThread, FileName is emptied so that Save() will not overwrite the
+                // file that failed to load.
+                FileName = "";
                 if (LoadError != null)
                     LoadError(this, new EventArgs());
                 return false;
