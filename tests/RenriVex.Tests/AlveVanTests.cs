@@ -43,8 +43,10 @@ namespace RenriVex.Tests
             Assert.Same(a, Assert.Single(mgr.BackwardHistory).HistoryItem);
 
             mgr.MoveBack();
+            changed.Clear();
             mgr.AddNewItem(c);
             Assert.Same(c, mgr.CurrentItem);
+            Assert.Contains("CurrentItem", changed);
             Assert.False(mgr.CanMoveForward);
             Assert.Same(a, Assert.Single(mgr.BackwardHistory).HistoryItem);
         }

@@ -25,9 +25,9 @@ namespace Wpf_AlveVan.Common.Controls
         {
             InitializeComponent();
 
-            // The control is its own DataContext so that its template can bind to Caption; this
-            // replaces any DataContext inherited from the parent.
-            DataContext = this;
+            // The DataContext stays the one inherited from the parent, so a parent's bindings on
+            // this control reach its view model; a template binds to Caption through its
+            // templated parent.
 
             // Click, Checked and Unchecked all raise Caption, so it is refreshed however IsChecked
             // changes, including changes made from code.

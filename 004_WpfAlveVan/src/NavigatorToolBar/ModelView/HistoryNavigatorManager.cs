@@ -124,11 +124,11 @@ namespace Wpf_AlveVan.NavigatorToolBar.ModelView
             index_ += 1;
             history_.Add( new IndexedHistoryItem() { Index = index_, HistoryItem = historyItem });
 
-            // CurrentItem is not raised here, unlike in the Move methods.
             NotifyPropertyChanged( "CanMoveForward" );
             NotifyPropertyChanged( "CanMoveBack" );
             NotifyPropertyChanged( "BackwardHistory" );
             NotifyPropertyChanged( "ForwardHistory" );
+            NotifyPropertyChanged( "CurrentItem" );
         }
 
         /// <summary>

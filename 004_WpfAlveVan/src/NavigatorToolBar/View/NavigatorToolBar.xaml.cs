@@ -16,7 +16,7 @@ namespace Wpf_AlveVan.NavigatorToolBar.View
         protected HistoryNavigatorManager navigatorManager_ = new HistoryNavigatorManager();
 
         /// <summary>
-        /// Raised when Back or Forward makes another entry current; AddNewItem does not raise it.
+        /// Raised when Back, Forward or AddNewItem makes another entry current.
         /// </summary>
         public event EventHandler CurrentItemChanged;
 
@@ -45,7 +45,7 @@ namespace Wpf_AlveVan.NavigatorToolBar.View
         }
 
         /// <summary>
-        /// The manager raises CurrentItem only from its Move methods.
+        /// The manager raises CurrentItem from its Move methods and from AddNewItem.
         /// </summary>
         private void navigatorManager__PropertyChanged(object sender, PropertyChangedEventArgs e)
         {

@@ -326,6 +326,8 @@ namespace Wpf_AlveVan.TableExplorer.Viewer
                                         }
                               );
             }                                     
+            if (!success)
+                ProcessBadReport(wo);
         }
 
         private void btnCustomize__Click(object sender, RoutedEventArgs e)

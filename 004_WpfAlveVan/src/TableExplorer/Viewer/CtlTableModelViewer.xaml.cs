@@ -98,7 +98,7 @@ namespace Wpf_AlveVan.TableExplorer.Viewer
         #region Public Methods
         /// <summary>
         /// Loads a model only once per control. A second call returns false and changes nothing,
-        /// even with another file name.
+        /// even with another file name. A model file that fails to load returns false.
         /// </summary>
         public bool LoadModel(string fileName, string customViewersFolder)
         {
@@ -109,12 +109,12 @@ namespace Wpf_AlveVan.TableExplorer.Viewer
             DateTime start = DateTime.Now;
             customViewersFolder_ = customViewersFolder;
             modelFileName_ = fileName;
-            BuildPage(fileName);
+            bool loadStatus = BuildPage(fileName);
             TimeSpan elapsed = new TimeSpan();
             elapsed = DateTime.Now - start;
             Trace.WriteLine(string.Format("model {0:s} loaded in {1:d2}:{2:d2}:{3:d2}.{4:d3}",
                                 fileName, elapsed.Hours, elapsed.Minutes, elapsed.Seconds, elapsed.Milliseconds));
-            return true;
+            return loadStatus;
         }
         public bool AllowModelEditing
         {
