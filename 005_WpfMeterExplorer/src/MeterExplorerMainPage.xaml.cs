@@ -513,9 +513,14 @@ namespace Wpf_MeterExplorer
         {
             Dispatcher.BeginInvoke(new _HeartBeat(HeartBeat), DispatcherPriority.Normal);
         }
+        /// <summary>
+        /// The heartbeat handler moves from the channel in use so far to the proxy's new one.
+        /// </summary>
         private void customViewMeterProxy__CommunicationModeChanged(object sender, EventArgs e)
         {
+            deviceInfo_.Dh960Adapter.HeartBeatRequest -= CommunicationChannel_HeartBeatRequest;
             deviceInfo_.Dh960Adapter = customViewMeterProxy_.CommunicationChannel;
+            deviceInfo_.Dh960Adapter.HeartBeatRequest += CommunicationChannel_HeartBeatRequest;
         }
         private void customViewMeterProxy__ReadSecurityLevelChanged(object sender, EventArgs e)
         {
